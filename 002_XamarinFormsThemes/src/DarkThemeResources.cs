@@ -151,7 +151,6 @@ namespace Xamarin.Forms.Themes
 				Array.Copy (parentValues, 0, __values, targets.Length, parentValues.Length);
 				var __provider = new Xamarin.Forms.Xaml.Internals.XamlServiceProvider ();
 				__provider.Add (typeof(Xamarin.Forms.Xaml.IProvideValueTarget), new Xamarin.Forms.Xaml.Internals.SimpleValueTargetProvider (__values));
-				__provider.Add (typeof(Xamarin.Forms.Xaml.Internals.INameScopeProvider), new Xamarin.Forms.Xaml.Internals.NameScopeProvider { NameScope = ns });
 				var __resolver = new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver ();
 				// These prefixes must match the ones used in the markup, or type names with those
 				// prefixes will not resolve.

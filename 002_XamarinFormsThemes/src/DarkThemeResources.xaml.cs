@@ -30,7 +30,6 @@ namespace Xamarin.Forms.Themes
 				// its ancestors, then the values inherited from enclosing setters, so lookups can
 				// walk outward.
 				serviceProvider.Add (typeof (IProvideValueTarget), new SimpleValueTargetProvider (targets.Concat (parentValues).ToArray ()));
-				serviceProvider.Add (typeof (INameScopeProvider), new NameScopeProvider { NameScope = nameScope });
 				var namespaceResolver = new XmlNamespaceResolver ();
 				namespaceResolver.Add ("", "http://xamarin.com/schemas/2014/forms");
 				namespaceResolver.Add ("x", "http://schemas.microsoft.com/winfx/2009/xaml");
@@ -111,12 +110,12 @@ namespace Xamarin.Forms.Themes
 			}
 		}
 
-		sealed partial class SecondSetterValue
+		sealed partial class HeroImageTemplate
 		{
 			internal object[] parentValues;
 			internal DarkThemeResources root;
 
-			public SecondSetterValue ()
+			public HeroImageTemplate ()
 			{
 			}
 		}

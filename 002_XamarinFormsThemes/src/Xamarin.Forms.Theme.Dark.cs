@@ -20,6 +20,11 @@ namespace Xamarin.Forms.Themes
 				var img = new Image();
 				var baseLabel = new Label();
 				var label = new Label();
+				var namespaceResolver = new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
+				namespaceResolver.Add("", "http://xamarin.com/schemas/2014/forms");
+				namespaceResolver.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
+				namespaceResolver.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
+				namespaceResolver.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
 				var hero_BindingBase_p13 = new TemplateBindingExtension() { Path = "BackgroundColor" };
 				// The parent chain for a markup extension runs from the nearest target outward:
 				// slot 0 holds the object being set, and the template's parentValues are shifted
@@ -40,8 +45,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_BindingBase_p13[0] = hero;
 				var serviceProvider_hero_BindingBase_p13 = new XamlServiceProvider();
 				serviceProvider_hero_BindingBase_p13.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_BindingBase_p13));
-				serviceProvider_hero_BindingBase_p13.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_BindingBase_p13.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_BindingBase_p13.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				// The line and column are only used to point parse or resolution errors at the
 				// matching place in the markup; they do not change the value.
 				serviceProvider_hero_BindingBase_p13.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(650, 4)));
@@ -60,8 +64,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_BindingBase_p15[1] = hero;
 				var serviceProvider_hero_BindingBase_p15 = new XamlServiceProvider();
 				serviceProvider_hero_BindingBase_p15.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_BindingBase_p15));
-				serviceProvider_hero_BindingBase_p15.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_BindingBase_p15.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_BindingBase_p15.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				serviceProvider_hero_BindingBase_p15.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(654, 5)));
 				var BindingBase_hero_BindingBase_p15 = ((IMarkupExtension<BindingBase>)hero_BindingBase_p15).ProvideValue(serviceProvider_hero_BindingBase_p15);
 				img.SetBinding(Image.SourceProperty, BindingBase_hero_BindingBase_p15);
@@ -81,8 +84,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_DynamicResource_p21[1] = hero;
 				var serviceProvider_hero_DynamicResource_p21 = new XamlServiceProvider();
 				serviceProvider_hero_DynamicResource_p21.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_DynamicResource_p21));
-				serviceProvider_hero_DynamicResource_p21.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_DynamicResource_p21.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_DynamicResource_p21.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				serviceProvider_hero_DynamicResource_p21.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(658, 5)));
 				object DynamicResource_hero_DynamicResource_p21 = ((IMarkupExtension)hero_DynamicResource_p21).ProvideValue(serviceProvider_hero_DynamicResource_p21);
 				// Whether the value is already a Style or is cast, the same assignment happens; if
@@ -100,8 +102,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_BindingBase_p23[1] = hero;
 				var serviceProvider_hero_BindingBase_p23 = new XamlServiceProvider();
 				serviceProvider_hero_BindingBase_p23.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_BindingBase_p23));
-				serviceProvider_hero_BindingBase_p23.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_BindingBase_p23.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_BindingBase_p23.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				serviceProvider_hero_BindingBase_p23.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(662, 5)));
 				var BindingBase_hero_BindingBase_p23 = ((IMarkupExtension<BindingBase>)hero_BindingBase_p23).ProvideValue(serviceProvider_hero_BindingBase_p23);
 				baseLabel.SetBinding(Label.TextProperty, BindingBase_hero_BindingBase_p23);
@@ -116,8 +117,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_DynamicResource_p28[1] = hero;
 				var serviceProvider_hero_DynamicResource_p28 = new XamlServiceProvider();
 				serviceProvider_hero_DynamicResource_p28.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_DynamicResource_p28));
-				serviceProvider_hero_DynamicResource_p28.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_DynamicResource_p28.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_DynamicResource_p28.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				serviceProvider_hero_DynamicResource_p28.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(667, 5)));
 				object DynamicResource_hero_DynamicResource_p28 = ((IMarkupExtension)hero_DynamicResource_p28).ProvideValue(serviceProvider_hero_DynamicResource_p28);
 				if (((BindableProperty)VisualElement.StyleProperty).ReturnType.IsInstanceOfType(DynamicResource_hero_DynamicResource_p28))
@@ -134,8 +134,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_BindingBase_p32[1] = hero;
 				var serviceProvider_hero_BindingBase_p32 = new XamlServiceProvider();
 				serviceProvider_hero_BindingBase_p32.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_BindingBase_p32));
-				serviceProvider_hero_BindingBase_p32.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_BindingBase_p32.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_BindingBase_p32.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				serviceProvider_hero_BindingBase_p32.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(672, 5)));
 				var BindingBase_hero_BindingBase_p32 = ((IMarkupExtension<BindingBase>)hero_BindingBase_p32).ProvideValue(serviceProvider_hero_BindingBase_p32);
 				label.SetBinding(Label.TextProperty, BindingBase_hero_BindingBase_p32);
@@ -148,8 +147,7 @@ namespace Xamarin.Forms.Themes
 				parentObjects_hero_DynamicResource_p37[1] = hero;
 				var serviceProvider_hero_DynamicResource_p37 = new XamlServiceProvider();
 				serviceProvider_hero_DynamicResource_p37.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(parentObjects_hero_DynamicResource_p37));
-				serviceProvider_hero_DynamicResource_p37.Add(typeof(INameScopeProvider), new NameScopeProvider { NameScope = names_hero_BindingBase_p13 });
-				serviceProvider_hero_DynamicResource_p37.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(new Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver() { { "", "http://xamarin.com/schemas/2014/forms" }, {"x","http://schemas.microsoft.com/winfx/2009/xaml"}, { "pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages" }, { "local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base" } }, typeof(DarkThemeResources).Assembly));
+				serviceProvider_hero_DynamicResource_p37.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(DarkThemeResources).Assembly));
 				serviceProvider_hero_DynamicResource_p37.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(676, 5)));
 				object DynamicResource_hero_DynamicResource_p37 = ((IMarkupExtension)hero_DynamicResource_p37).ProvideValue(serviceProvider_hero_DynamicResource_p37);
 				if (((BindableProperty)VisualElement.StyleProperty).ReturnType.IsInstanceOfType(DynamicResource_hero_DynamicResource_p37))
@@ -163,7 +161,7 @@ namespace Xamarin.Forms.Themes
 			}
 		}
 
-		private sealed partial class TemplateContext
+		private sealed partial class d
 		{
 			/// <summary>
 			/// The outer objects of the enclosing markup, ordered nearest first; templates copy
@@ -172,7 +170,7 @@ namespace Xamarin.Forms.Themes
 			internal object[] parentValues;
 			internal DarkThemeResources root;
 
-			public TemplateContext()
+			public d()
 			{
 			}
 		}

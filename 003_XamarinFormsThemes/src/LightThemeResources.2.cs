@@ -142,9 +142,6 @@ namespace Xamarin.Forms.Themes {
                 Array.Copy(parentValues, 0, values, targets.Length, parentValues.Length);
                 XamlServiceProvider serviceProvider = new XamlServiceProvider();
                 serviceProvider.Add(typeof(IProvideValueTarget), new SimpleValueTargetProvider(values));
-                serviceProvider.Add(typeof(INameScopeProvider), new NameScopeProvider{
-                    NameScope = nameScope
-                });
                 XmlNamespaceResolver namespaceResolver = new XmlNamespaceResolver();
                 // The empty prefix maps to the default Forms namespace, so unprefixed type names
                 // resolve against Xamarin.Forms.

@@ -57,7 +57,6 @@ namespace Xamarin.Forms.Themes {
                 System.Array.Copy(parentValues, 0, __val21, 1, __len20);
                 __val21[0] = contentpage15;
                 __svc18.Add(__tmp19, new SimpleValueTargetProvider(__val21));
-                __ctx17.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc22 = __ctx17;
                 var __tmp23 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns24 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -87,7 +86,6 @@ namespace Xamarin.Forms.Themes {
                 System.Array.Copy(parentValues, 0, __val31, 1, __len30);
                 __val31[0] = contentpage15;
                 __svc28.Add(__tmp29, new SimpleValueTargetProvider(__val31));
-                __ctx27.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc32 = __ctx27;
                 var __tmp33 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns34 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -119,7 +117,6 @@ namespace Xamarin.Forms.Themes {
                 System.Array.Copy(parentValues, 0, __val41, 1, __len40);
                 __val41[0] = contentpage15;
                 __svc38.Add(__tmp39, new SimpleValueTargetProvider(__val41));
-                __ctx37.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc42 = __ctx37;
                 var __tmp43 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns44 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -157,7 +154,6 @@ namespace Xamarin.Forms.Themes {
                 __val51[1] = stacklayout14;
                 __val51[2] = contentpage15;
                 __svc48.Add(__tmp49, new SimpleValueTargetProvider(__val51));
-                __ctx47.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc52 = __ctx47;
                 var __tmp53 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns54 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -181,7 +177,6 @@ namespace Xamarin.Forms.Themes {
                 __val61[1] = stacklayout14;
                 __val61[2] = contentpage15;
                 __svc58.Add(__tmp59, new SimpleValueTargetProvider(__val61));
-                __ctx57.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc62 = __ctx57;
                 var __tmp63 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns64 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -205,7 +200,6 @@ namespace Xamarin.Forms.Themes {
                 __val71[1] = stacklayout14;
                 __val71[2] = contentpage15;
                 __svc68.Add(__tmp69, new SimpleValueTargetProvider(__val71));
-                __ctx67.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc72 = __ctx67;
                 var __tmp73 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns74 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -231,7 +225,6 @@ namespace Xamarin.Forms.Themes {
                 __val81[1] = stacklayout14;
                 __val81[2] = contentpage15;
                 __svc78.Add(__tmp79, new SimpleValueTargetProvider(__val81));
-                __ctx77.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc82 = __ctx77;
                 var __tmp83 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns84 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -258,7 +251,6 @@ namespace Xamarin.Forms.Themes {
                 __val91[1] = stacklayout14;
                 __val91[2] = contentpage15;
                 __svc88.Add(__tmp89, new SimpleValueTargetProvider(__val91));
-                __ctx87.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc92 = __ctx87;
                 var __tmp93 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns94 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -284,7 +276,6 @@ namespace Xamarin.Forms.Themes {
                 __val101[1] = stacklayout14;
                 __val101[2] = contentpage15;
                 __svc98.Add(__tmp99, new SimpleValueTargetProvider(__val101));
-                __ctx97.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc102 = __ctx97;
                 var __tmp103 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns104 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
@@ -319,7 +310,6 @@ namespace Xamarin.Forms.Themes {
                 __val111[1] = stacklayout14;
                 __val111[2] = contentpage15;
                 __svc108.Add(__tmp109, new SimpleValueTargetProvider(__val111));
-                __ctx107.Add(typeof(global::Xamarin.Forms.Xaml.Internals.INameScopeProvider), new NameScopeProvider{NameScope = namescope16});
                 var __svc112 = __ctx107;
                 var __tmp113 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
                 var __ns114 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();

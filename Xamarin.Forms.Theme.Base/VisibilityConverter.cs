@@ -1,0 +1,21 @@
+using System;
+using System.Globalization;
+
+namespace Xamarin.Forms.Themes
+{
+	/// <summary>
+	/// Shows an element when the image source it is bound to is set.
+	/// </summary>
+	public class VisibilityConverter : IValueConverter
+	{
+		public object Convert (object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			return value != null;
+		}
+
+		public object ConvertBack (object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			throw new NotSupportedException ();
+		}
+	}
+}
