@@ -1,0 +1,25 @@
+// The Android host's part for the analytics service stand-in (the trackers) and the device's advertising
+// settings (the ad-id helpers): plain settings, and the record of what the trackers were told.
+using System.Collections.Generic;
+
+namespace BeldarexJava {
+	// One thing a tracker reported: "track" when tracking began, else a video event type; Playhead in ms, or null.
+	public sealed record TrackedEvent (string Partner, string Event, int? Playhead);
+
+	public static partial class Host {
+		public static readonly List<TrackedEvent> TrackedEvents = new List<TrackedEvent> ();
+
+		// The device's advertising id and its limit-tracking choice; null/false: the device has none.
+		public static string AdvertisingId;
+		public static bool AdTrackingEnabled;
+		// The play services version installed on the device (0: none) and the one the app's manifest names (0: not set).
+		public static int DevicePlayServicesVersion;
+		public static int PackagedPlayServicesVersion;
+
+		internal static void Track (string partner, string evt, int? playhead)
+		{
+			lock (TrackedEvents)
+				TrackedEvents.Add (new TrackedEvent (partner, evt, playhead));
+		}
+	}
+}
