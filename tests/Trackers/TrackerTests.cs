@@ -23,7 +23,7 @@ namespace Tests.Trackers {
 			tracker.DispatchEvent (new MoatAdEvent (MoatAdEventType.AdEvtStart, new Java.Lang.Integer (0)));
 			tracker.DispatchEvent (new MoatAdEvent (MoatAdEventType.AdEvtComplete, new Java.Lang.Integer (3000)));
 			Assert.Equal (new [] {
-				new TrackedEvent ("video-partner", "track", null),
+				new TrackedEvent ("video-partner", "track", null, "level1=ad-7"),
 				new TrackedEvent ("video-partner", "AD_EVT_START", 0),
 				new TrackedEvent ("video-partner", "AD_EVT_COMPLETE", 3000),
 			}, Host.TrackedEvents.Where (e => e.Partner == "video-partner"));

@@ -2,7 +2,7 @@
 // NativeDisplayTracker, NativeVideoTracker and ReactiveVideoTracker, and the service's classes behind them
 // (Java side). A tracker reports to Host.TrackedEvents: "track" when tracking begins (it begins only while the
 // tracker has a view and has not been stopped), then each video event dispatched while it is tracking.
-using System.Collections.Generic;
+using System;
 using System.Linq;
 using Java.Interop.Vm;
 
@@ -23,7 +23,6 @@ namespace BeldarexJava.Com.Moat.Analytics.Mobile.Zalnolin {
 	public abstract class TrackerStandIn : JavaObject {
 		public readonly string Partner;
 		public JavaObject View { get; protected set; }
-		public IReadOnlyDictionary<string, string> AdIds { get; private set; }
 		protected bool stopped, tracking;
 
 		protected TrackerStandIn (string partner, JavaObject view)
@@ -34,17 +33,16 @@ namespace BeldarexJava.Com.Moat.Analytics.Mobile.Zalnolin {
 
 		protected bool Start (JavaObject adIds)
 		{
-			AdIds = (adIds as JavaHashMap)?.Map.ToDictionary (e => e.Key.ToString (), e => ToText (e.Value));
 			tracking = View != null && !stopped;
 			if (tracking)
-				Host.Track (Partner, "track", null);
+				Host.Track (Partner, "track", null, (adIds as JavaHashMap)?.Map.Select (e => ToText (e.Key) + "=" + ToText (e.Value)).OrderBy (e => e, StringComparer.Ordinal));
 			return tracking;
 		}
 
 		protected void Dispatch (string type, int? playhead)
 		{
 			if (tracking && !stopped)
-				Host.Track (Partner, type, playhead);
+				Host.Track (Partner, type, playhead, null);
 		}
 
 		internal static string ToText (object value) => value is JavaObject o ? o.toString () : value?.ToString ();
