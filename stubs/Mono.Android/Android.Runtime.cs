@@ -8,7 +8,7 @@ using Java.Interop.Vm;
 
 namespace Android.Runtime {
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
 	public sealed class RegisterAttribute : Attribute {
 		public RegisterAttribute (string name) { Name = name; }
 		public RegisterAttribute (string name, string signature, string connector) : this (name) { Signature = signature; Connector = connector; }

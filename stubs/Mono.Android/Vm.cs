@@ -10,7 +10,7 @@ using Android.Runtime;
 
 namespace Java.Interop.Vm {
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, Inherited = false)]
 	public sealed class JavaClassAttribute : Attribute {
 		public JavaClassAttribute (string name) { Name = name; }
 		public string Name { get; }
@@ -154,7 +154,7 @@ namespace Java.Interop.Vm {
 				if (!loaded.Add (assembly))
 					return;
 				foreach (var t in assembly.GetTypes ()) {
-					var a = t.GetCustomAttribute<JavaClassAttribute> ();
+					var a = t.GetCustomAttribute<JavaClassAttribute> (false);
 					if (a != null)
 						classes [a.Name] = new JavaClass (a.Name, t, null);
 				}
@@ -188,7 +188,7 @@ namespace Java.Interop.Vm {
 		// The Java class of a Java-side C# type or of a managed type (bound: its Java class; otherwise a VM-made class).
 		public static JavaClass ClassOf (Type type)
 		{
-			var a = type.GetCustomAttribute<JavaClassAttribute> ();
+			var a = type.GetCustomAttribute<JavaClassAttribute> (false);
 			if (a != null) {
 				Load (type.Assembly);
 				return FindClass (a.Name);
@@ -197,7 +197,8 @@ namespace Java.Interop.Vm {
 				return FindClass (type.GetCustomAttribute<RegisterAttribute> (false).Name);
 			lock (sync) {
 				if (!managedClasses.TryGetValue (type, out var c)) {
-					managedClasses [type] = c = new JavaClass (JniNameOf (type), null, type);
+					bool javaSide = typeof (JavaObject).IsAssignableFrom (type);
+					managedClasses [type] = c = new JavaClass (JniNameOf (type), javaSide ? type : null, javaSide ? null : type);
 					classes [c.Name] = c;
 				}
 				return c;
@@ -214,7 +215,8 @@ namespace Java.Interop.Vm {
 			var outer = type;
 			while (outer.DeclaringType != null)
 				outer = outer.DeclaringType;
-			return (outer.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.FullName.Substring ((outer.Namespace?.Length + 1) ?? 0).Replace ('+', '_');
+			var ns = outer.Namespace == null ? "" : outer.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/";
+			return ns + type.FullName.Substring (outer.Namespace == null ? 0 : outer.Namespace.Length + 1).Replace ('+', '_');
 		}
 
 		static IEnumerable<Type> ManagedTypes (string name)
@@ -243,10 +245,10 @@ namespace Java.Interop.Vm {
 			super = null;
 			if (!type.IsInterface)
 				for (var b = type.BaseType; b != null && super == null; b = b.BaseType)
-					if (b.GetCustomAttribute<JavaClassAttribute> () != null)
+					if (typeof (JavaObject).IsAssignableFrom (b))
 						super = ClassOf (b);
 			var inherited = type.BaseType?.GetInterfaces () ?? Type.EmptyTypes;
-			foreach (var i in type.GetInterfaces ().Except (inherited).Where (i => i.GetCustomAttribute<JavaClassAttribute> () != null))
+			foreach (var i in type.GetInterfaces ().Except (inherited).Where (i => i.GetCustomAttribute<JavaClassAttribute> (false) != null))
 				interfaces.Add (ClassOf (i));
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 			foreach (var m in type.GetMembers (all)) {
