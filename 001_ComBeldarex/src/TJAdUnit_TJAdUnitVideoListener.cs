@@ -9,15 +9,15 @@ namespace Com.Beldarex {
 		public interface ITJAdUnitVideoListener : IJavaObject {
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex']/interface[@name='TJAdUnit.TJAdUnitVideoListener']/method[@name='onVideoCompleted' and count(parameter)=0]"
-			[Register ("onVideoCompleted", "()V", "GetOnVideoCompletedHandler:Com.Beldarex.TJAdUnit/ITJAdUnitVideoListenerInvoker, BraneVel")]
+			[Register ("onVideoCompleted", "()V", "GetOnVideoCompletedHandler:Com.Beldarex.TJAdUnit/ITJAdUnitVideoListenerInvoker, IronSourceSDK")]
 			void OnVideoCompleted ();
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex']/interface[@name='TJAdUnit.TJAdUnitVideoListener']/method[@name='onVideoError' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("onVideoError", "(Ljava/lang/String;)V", "GetOnVideoError_Ljava_lang_String_Handler:Com.Beldarex.TJAdUnit/ITJAdUnitVideoListenerInvoker, BraneVel")]
+			[Register ("onVideoError", "(Ljava/lang/String;)V", "GetOnVideoError_Ljava_lang_String_Handler:Com.Beldarex.TJAdUnit/ITJAdUnitVideoListenerInvoker, IronSourceSDK")]
 			void OnVideoError (string p0);
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex']/interface[@name='TJAdUnit.TJAdUnitVideoListener']/method[@name='onVideoStart' and count(parameter)=0]"
-			[Register ("onVideoStart", "()V", "GetOnVideoStartHandler:Com.Beldarex.TJAdUnit/ITJAdUnitVideoListenerInvoker, BraneVel")]
+			[Register ("onVideoStart", "()V", "GetOnVideoStartHandler:Com.Beldarex.TJAdUnit/ITJAdUnitVideoListenerInvoker, IronSourceSDK")]
 			void OnVideoStart ();
 		}
 

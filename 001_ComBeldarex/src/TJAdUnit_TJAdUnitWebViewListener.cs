@@ -8,11 +8,11 @@ namespace Com.Beldarex {
 		public interface ITJAdUnitWebViewListener : IJavaObject {
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex']/interface[@name='TJAdUnit.TJAdUnitWebViewListener']/method[@name='onClosed' and count(parameter)=0]"
-			[Register ("onClosed", "()V", "GetOnClosedHandler:Com.Beldarex.TJAdUnit/ITJAdUnitWebViewListenerInvoker, BraneVel")]
+			[Register ("onClosed", "()V", "GetOnClosedHandler:Com.Beldarex.TJAdUnit/ITJAdUnitWebViewListenerInvoker, IronSourceSDK")]
 			void OnClosed ();
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex']/interface[@name='TJAdUnit.TJAdUnitWebViewListener']/method[@name='onContentReady' and count(parameter)=0]"
-			[Register ("onContentReady", "()V", "GetOnContentReadyHandler:Com.Beldarex.TJAdUnit/ITJAdUnitWebViewListenerInvoker, BraneVel")]
+			[Register ("onContentReady", "()V", "GetOnContentReadyHandler:Com.Beldarex.TJAdUnit/ITJAdUnitWebViewListenerInvoker, IronSourceSDK")]
 			void OnContentReady ();
 		}
 

@@ -1,25 +1,8 @@
 using System;
 using Android.Runtime;
 using Com.Beldarex;
-using Android.Accounts;
-using Android.Content;
-using Android.Net;
-using Android.OS;
 using Com.Beldarex.Mraid.View;
-using Com.Beldarex.Offline;
 using Org.Json;
-using Android.Views;
-using Android.App;
-using Android.Telephony;
-using Android.Graphics;
-using Android.Provider;
-using Android.Nfc;
-using Android.Database;
-using Android.Locations;
-using Android.InputMethodServices;
-using Android.Webkit;
-using Com.LorvoDor.Unity.Videoad;
-using Android.Widget;
 
 namespace Com.Beldarex {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.beldarex']/class[@name='TJPlacementManager']"

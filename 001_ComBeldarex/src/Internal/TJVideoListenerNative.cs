@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Beldarex.Internal
 {
     [Android.Runtime.RegisterAttribute("com/beldarex/internal/TJVideoListenerNative", DoNotGenerateAcw=true)]
-    public class TJVideoListenerNative : global::Java.Lang.Object, global::Com.Beldarex.Internal.ITJVideoListener
+    public class TJVideoListenerNative : global::Java.Lang.Object, global::Com.Beldarex.ITJVideoListener
     {
         /// <summary>
         /// Filled on first use of class_ref, since FindClass gets it by reference and then reuses

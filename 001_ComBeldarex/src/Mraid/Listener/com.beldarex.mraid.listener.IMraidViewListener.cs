@@ -5,52 +5,6 @@ using Java.Interop;
 namespace Com.Beldarex.Mraid.Listener
 {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']"
-	[Register ("com/beldarex/mraid/listener/MraidViewListener", "", "Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker")]
-	public interface IMraidViewListener : IJavaObject {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onClose' and count(parameter)=0]"
-		[Register ("onClose", "()Z", "GetOnCloseHandler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool OnClose ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onConsoleMessage' and count(parameter)=1 and parameter[1][@type='android.webkit.ConsoleMessage']]"
-		[Register ("onConsoleMessage", "(Landroid/webkit/ConsoleMessage;)Z", "GetOnConsoleMessage_Landroid_webkit_ConsoleMessage_Handler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool OnConsoleMessage (Android.Webkit.ConsoleMessage p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onEventFired' and count(parameter)=0]"
-		[Register ("onEventFired", "()Z", "GetOnEventFiredHandler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool OnEventFired ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onPageFinished' and count(parameter)=2 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onPageFinished", "(Landroid/webkit/WebView;Ljava/lang/String;)V", "GetOnPageFinished_Landroid_webkit_WebView_Ljava_lang_String_Handler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		void OnPageFinished (Android.Webkit.WebView p0, string p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onPageStarted' and count(parameter)=3 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='android.graphics.Bitmap']]"
-		[Register ("onPageStarted", "(Landroid/webkit/WebView;Ljava/lang/String;Landroid/graphics/Bitmap;)V", "GetOnPageStarted_Landroid_webkit_WebView_Ljava_lang_String_Landroid_graphics_Bitmap_Handler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		void OnPageStarted (Android.Webkit.WebView p0, string p1, Android.Graphics.Bitmap p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onReady' and count(parameter)=0]"
-		[Register ("onReady", "()Z", "GetOnReadyHandler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool OnReady ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onReceivedError' and count(parameter)=4 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
-		[Register ("onReceivedError", "(Landroid/webkit/WebView;ILjava/lang/String;Ljava/lang/String;)V", "GetOnReceivedError_Landroid_webkit_WebView_ILjava_lang_String_Ljava_lang_String_Handler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		void OnReceivedError (Android.Webkit.WebView p0, int p1, string p2, string p3);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onResize' and count(parameter)=0]"
-		[Register ("onResize", "()Z", "GetOnResizeHandler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool OnResize ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='onResizeClose' and count(parameter)=0]"
-		[Register ("onResizeClose", "()Z", "GetOnResizeCloseHandler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool OnResizeClose ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.beldarex.mraid.listener']/interface[@name='MraidViewListener']/method[@name='shouldOverrideUrlLoading' and count(parameter)=2 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='java.lang.String']]"
-		[Register ("shouldOverrideUrlLoading", "(Landroid/webkit/WebView;Ljava/lang/String;)Z", "GetShouldOverrideUrlLoading_Landroid_webkit_WebView_Ljava_lang_String_Handler:Com.Beldarex.Mraid.Listener.IMraidViewListenerInvoker, BraneVel, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")] 
-		bool ShouldOverrideUrlLoading (Android.Webkit.WebView p0, string p1);
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements MraidViewListener so .NET code can call it.
 	/// DoNotGenerateAcw=true means no Java callable wrapper is generated for this type; the Java
