@@ -4,6 +4,40 @@ using Android.Runtime;
 
 namespace Com.Beldarex
 {
+	public class GetCurrencyBalanceResponseEventArgs : global::System.EventArgs
+	{
+
+		public GetCurrencyBalanceResponseEventArgs (string p0, int p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		string p0;
+		public string P0 {
+			get { return p0; }
+		}
+
+		int p1;
+		public int P1 {
+			get { return p1; }
+		}
+	}
+
+	public class GetCurrencyBalanceResponseFailureEventArgs : global::System.EventArgs
+	{
+
+		public GetCurrencyBalanceResponseFailureEventArgs (string p0)
+		{
+			this.p0 = p0;
+		}
+
+		string p0;
+		public string P0 {
+			get { return p0; }
+		}
+	}
+
 	/// <summary>
 	/// <para>Defines a callback function that will receive currency balance information. </para>
 	/// </summary>
