@@ -54,38 +54,32 @@ namespace Java.Interop.Vm {
 
 	[JavaClass ("java/lang/RuntimeException")]
 	public class RuntimeException : JavaLangException {
-		[JavaMember ("<init>", "()V")] public RuntimeException () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public RuntimeException (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public RuntimeException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/IllegalArgumentException")]
 	public class IllegalArgumentException : RuntimeException {
-		[JavaMember ("<init>", "()V")] public IllegalArgumentException () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalArgumentException (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalArgumentException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NumberFormatException")]
 	public class NumberFormatException : IllegalArgumentException {
-		[JavaMember ("<init>", "()V")] public NumberFormatException () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NumberFormatException (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NumberFormatException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/IllegalStateException")]
 	public class IllegalStateException : RuntimeException {
-		[JavaMember ("<init>", "()V")] public IllegalStateException () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalStateException (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalStateException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NullPointerException")]
 	public class NullPointerException : RuntimeException {
-		[JavaMember ("<init>", "()V")] public NullPointerException () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NullPointerException (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NullPointerException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/InstantiationException")]
 	public class InstantiationException : JavaLangException {
-		[JavaMember ("<init>", "()V")] public InstantiationException () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public InstantiationException (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public InstantiationException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/Error")]
@@ -96,20 +90,17 @@ namespace Java.Interop.Vm {
 
 	[JavaClass ("java/lang/NoClassDefFoundError")]
 	public class NoClassDefFoundError : JavaError {
-		[JavaMember ("<init>", "()V")] public NoClassDefFoundError () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoClassDefFoundError (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoClassDefFoundError (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NoSuchMethodError")]
 	public class NoSuchMethodError : JavaError {
-		[JavaMember ("<init>", "()V")] public NoSuchMethodError () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchMethodError (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchMethodError (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NoSuchFieldError")]
 	public class NoSuchFieldError : JavaError {
-		[JavaMember ("<init>", "()V")] public NoSuchFieldError () {}
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchFieldError (string message) : base (message) {}
+			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchFieldError (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/io/Serializable")]
