@@ -80,9 +80,9 @@ namespace Android.Runtime {
 			DeleteLocalRef (lref);
 			return cachedJniClassHandle;
 		}
-		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVm.NewRef (JavaVm.ClassOfValue (JavaVm.Deref (jobject)), false);
+		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVm.Boundary (() => JavaVm.NewRef (JavaVm.ClassOfValue (JavaVm.Deref (jobject)), false));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero && JavaVm.ClassOfValue (JavaVm.Deref (obj)).IsAssignableTo ((JavaClass) JavaVm.Deref (clazz));
-		public static string GetClassNameFromInstance (IntPtr jobject) => JavaVm.ClassOfValue (JavaVm.Deref (jobject)).Name.Replace ('/', '.');
+		public static string GetClassNameFromInstance (IntPtr jobject) => JavaVm.Boundary (() => JavaVm.ClassOfValue (JavaVm.Deref (jobject)).Name.Replace ('/', '.'));
 		public static string GetJniName (Type type) => JavaVm.JniNameOf (type);
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => JavaVm.NewRef (JavaVm.Deref (jobject), true);
