@@ -1,6 +1,8 @@
 // Stand-in for the ad SDK's Java class com.beldarex.BeldarexCache (Java side): downloads assets with .NET's
 // HttpClient on the thread pool into the cache folder (Host.CacheDir + CACHE_DIRECTORY_NAME) and keeps their
 // entries in a BeldarexCacheMap; an entry whose time to live has passed is dropped with its file when next looked up.
+// An asset's JSON reads {"url", "offerId", "timeToLive" (seconds)}; cachedAssetsToJSON maps each cached URL to its
+// entry's JSON; a group's listener gets onCachingComplete with the number of the group's assets that got cached.
 using System;
 using System.Collections.Generic;
 using System.IO;
