@@ -1,0 +1,24 @@
+// Stand-in for Android's android.view.ViewGroup (Java side): a view that holds child views.
+using System.Collections.Generic;
+using Java.Interop.Vm;
+
+namespace BeldarexJava.Android.View {
+	[JavaClass ("android/view/ViewGroup")]
+	public class ViewGroup : View {
+		readonly List<View> children = new List<View> ();
+
+		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
+		public ViewGroup (JavaObject context) : base (context)
+		{
+		}
+
+		[JavaMember ("addView", "(Landroid/view/View;)V")]
+		public void addView (View child) => children.Add (child);
+
+		[JavaMember ("removeView", "(Landroid/view/View;)V")]
+		public void removeView (View child) => children.Remove (child);
+
+		[JavaMember ("getChildCount", "()I")]
+		public int getChildCount () => children.Count;
+	}
+}
