@@ -22,11 +22,13 @@ namespace BeldarexJava.Com.Beldarex.Mraid.View {
 
 		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (30) };
 
-		protected global::BeldarexJava.Host.MraidPage page = new global::BeldarexJava.Host.MraidPage ("about:blank", "");
+		protected global::BeldarexJava.Host.MraidPage page;
 
+		// A new web view shows a blank page.
 		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
 		public BasicWebView (JavaObject context) : base (context)
 		{
+			Show ("about:blank", "");
 		}
 
 		// The page's content, or null with the error code and its description when it cannot be read.
