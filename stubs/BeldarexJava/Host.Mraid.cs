@@ -1,9 +1,7 @@
 // Stand-in for the device and the web renderer around the MRAID view (Host's part for MRAID): the screen size,
-// the pages that the stand-in web views loaded with what ran in them, what ads opened, media reaching its end,
-// sensor readings.
+// the pages that the stand-in web views loaded with what ran in them, what ads opened, sensor readings.
 using System.Collections.Generic;
 using BeldarexJava.Android.Hardware;
-using BeldarexJava.Com.Beldarex.Mraid.View;
 
 namespace BeldarexJava {
 	public static partial class Host {
@@ -25,9 +23,6 @@ namespace BeldarexJava {
 
 		public static readonly List<MraidPage> MraidPages = new List<MraidPage> ();
 		public static readonly List<MraidOpening> MraidOpenings = new List<MraidOpening> ();
-
-		// The media of every playing stand-in player reaches its end.
-		public static void MraidPlaybackEnds () => MraidPlayer.EndAll ();
 
 		// A reading of the device's sensor of that type (Sensor.TYPE_*), e.g. an accelerometer's x, y, z in m/s².
 		public static void SensorReading (int type, params float[] values) => SensorManager.Instance.Deliver (type, SensorManager.SENSOR_STATUS_ACCURACY_HIGH, values);

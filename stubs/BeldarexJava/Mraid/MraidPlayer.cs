@@ -1,54 +1,65 @@
-// Stand-in for the ad SDK's media player of the MRAID view (Java side, com.beldarex.mraid.view.MraidPlayer): opens
-// the media for real (as the web view reads a page), tells its Player listener that it is prepared or failed, plays
-// until the media ends (Host.MraidPlaybackEnds: a looping player starts over) or it is stopped.
-using System.Collections.Generic;
+// Stand-in for the ad SDK's media player of the MRAID view (Java side, com.beldarex.mraid.view.MraidPlayer): a
+// VideoView that plays audio or video in the device's stand-in MediaPlayer with the player properties (autoPlay,
+// loop) and tells its Player listener that the media is prepared, complete or failed; a failure reaches the page.
 using BeldarexJava.Android.OS;
 using Java.Interop.Vm;
 
 namespace BeldarexJava.Com.Beldarex.Mraid.View {
 	[JavaClass ("com/beldarex/mraid/view/MraidPlayer")]
-	public class MraidPlayer : global::BeldarexJava.Android.Widget.VideoView {
-		static readonly List<MraidPlayer> playing = new List<MraidPlayer> ();
-
+	public class MraidPlayer : global::BeldarexJava.Android.Widget.VideoView,
+			global::BeldarexJava.Android.Media.MediaPlayer.OnPreparedListener,
+			global::BeldarexJava.Android.Media.MediaPlayer.OnCompletionListener,
+			global::BeldarexJava.Android.Media.MediaPlayer.OnErrorListener {
+		readonly MraidView view;
 		readonly JavaObject listener;
-		bool loop;
+		bool autoPlay, loop;
 
-		public MraidPlayer (JavaObject context, JavaObject listener, bool video) : base (context)
+		public MraidPlayer (MraidView view, JavaObject context, JavaObject listener, bool video) : base (context)
 		{
+			this.view = view;
 			this.listener = listener;
 			Video = video;
+			setOnPreparedListener (this);
+			setOnCompletionListener (this);
+			setOnErrorListener (this);
 		}
 
 		public bool Video { get; }
-		public bool IsPlaying => playing.Contains (this);
-		public string Url { get; private set; }
 		public global::BeldarexJava.Com.Beldarex.Mraid.Controller.Abstract.Dimensions Dimensions { get; set; }
 
-		// Opens the media at url with the player's properties (autoPlay, loop); false when it cannot be read.
-		public bool Play (string url, Bundle properties)
+		public void Play (string url, Bundle properties)
 		{
-			Url = url;
+			autoPlay = properties?.getBoolean ("autoPlay", true) ?? true;
 			loop = properties?.getBoolean ("loop", false) ?? false;
-			if (url == null || BasicWebView.Fetch (url, out _, out _) == null) {
-				listener?.Call ("onError", "()V");
-				return false;
-			}
-			listener?.Call ("onPrepared", "()V");
-			if (properties?.getBoolean ("autoPlay", true) ?? true)
-				playing.Add (this);
-			return true;
+			setVideoPath (url);
 		}
 
-		public void Stop () => playing.Remove (this);
-
-		internal static void EndAll ()
+		[JavaMember ("onPrepared", "(Landroid/media/MediaPlayer;)V")]
+		public void onPrepared (JavaObject mediaPlayer)
 		{
-			foreach (var p in playing.ToArray ()) {
-				if (p.loop)
-					continue;
-				p.Stop ();
-				p.listener?.Call ("onComplete", "()V");
+			listener?.Call ("onPrepared", "()V");
+			if (autoPlay)
+				start ();
+		}
+
+		// A looping player starts over at the end.
+		[JavaMember ("onCompletion", "(Landroid/media/MediaPlayer;)V")]
+		public void onCompletion (JavaObject mediaPlayer)
+		{
+			if (loop) {
+				seekTo (0);
+				start ();
+				return;
 			}
+			listener?.Call ("onComplete", "()V");
+		}
+
+		[JavaMember ("onError", "(Landroid/media/MediaPlayer;II)Z")]
+		public bool onError (JavaObject mediaPlayer, int what, int extra)
+		{
+			listener?.Call ("onError", "()V");
+			view.raiseError ((Video ? "Video" : "Audio") + " could not be played: " + VideoPath, Video ? "playVideo" : "playAudio");
+			return true;
 		}
 	}
 }

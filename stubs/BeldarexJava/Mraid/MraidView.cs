@@ -10,7 +10,7 @@ using Java.Interop.Vm;
 
 namespace BeldarexJava.Com.Beldarex.Mraid.View {
 	[JavaClass ("com/beldarex/mraid/view/MraidView")]
-	public partial class MraidView : BasicWebView, global::BeldarexJava.Android.View.OnGlobalLayoutListener {
+	public partial class MraidView : BasicWebView, global::BeldarexJava.Android.Views.OnGlobalLayoutListener {
 		public const string ACTION_KEY = "action";
 		public const string DIMENSIONS = "expand_dimensions";
 		public const string EXPAND_URL = "expand_url";
@@ -18,7 +18,7 @@ namespace BeldarexJava.Com.Beldarex.Mraid.View {
 
 		static readonly Regex MraidTag = new Regex (@"<script[^>]*\bsrc\s*=\s*[""']?[^""'>]*mraid\.js", RegexOptions.IgnoreCase);
 
-		JavaObject listener;
+		JavaObject listener, context;
 		bool pageFinished, mraid;
 		string state;
 		int width, height, maxWidth, maxHeight;
@@ -255,7 +255,7 @@ namespace BeldarexJava.Com.Beldarex.Mraid.View {
 		{
 			if (closeButton != null)
 				return;
-			closeButton = new global::BeldarexJava.Android.Widget.ImageButton (context);
+			closeButton = new global::BeldarexJava.Android.Widget.ImageButton (context ?? getContext ());
 			closeButton.setVisibility (INVISIBLE);
 			addView (closeButton);
 		}
@@ -322,24 +322,23 @@ namespace BeldarexJava.Com.Beldarex.Mraid.View {
 		{
 			videoViewCleanup ();
 			var playerListener = listener != null && listener.Class.IsAssignableTo ("com/beldarex/mraid/listener/Player") ? listener : null;
-			player = new MraidPlayer (context, playerListener, video);
+			player = new MraidPlayer (this, context ?? getContext (), playerListener, video);
 			if (video)
 				player.Dimensions = data?.getParcelable (DIMENSIONS) as global::BeldarexJava.Com.Beldarex.Mraid.Controller.Abstract.Dimensions
 					?? new global::BeldarexJava.Com.Beldarex.Mraid.Controller.Abstract.Dimensions { width = width, height = height };
 			addView (player);
-			if (!player.Play (data?.getString (EXPAND_URL), data?.getBundle (PLAYER_PROPERTIES)))
-				raiseError ((video ? "Video" : "Audio") + " could not be played: " + data?.getString (EXPAND_URL), video ? "playVideo" : "playAudio");
+			player.Play (data?.getString (EXPAND_URL), data?.getBundle (PLAYER_PROPERTIES));
 		}
 
 		[JavaMember ("videoPlaying", "()Z")]
-		public bool videoPlaying () => player != null && player.Video && player.IsPlaying;
+		public bool videoPlaying () => player != null && player.Video && player.isPlaying ();
 
 		[JavaMember ("videoViewCleanup", "()V")]
 		public void videoViewCleanup ()
 		{
 			if (player == null)
 				return;
-			player.Stop ();
+			player.stopPlayback ();
 			removeView (player);
 			player = null;
 		}

@@ -1,8 +1,8 @@
-// Stand-in for Android's android.view.ViewGroup (Java side): a view that holds child views.
+// Stand-in for Android's android.view.ViewGroup (Java side): a view holding child views in order.
 using System.Collections.Generic;
 using Java.Interop.Vm;
 
-namespace BeldarexJava.Android.View {
+namespace BeldarexJava.Android.Views {
 	[JavaClass ("android/view/ViewGroup")]
 	public class ViewGroup : View {
 		readonly List<View> children = new List<View> ();
@@ -20,5 +20,8 @@ namespace BeldarexJava.Android.View {
 
 		[JavaMember ("getChildCount", "()I")]
 		public int getChildCount () => children.Count;
+
+		[JavaMember ("getChildAt", "(I)Landroid/view/View;")]
+		public View getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 	}
 }

@@ -2,7 +2,7 @@
 // view implements to hear of layout changes.
 using Java.Interop.Vm;
 
-namespace BeldarexJava.Android.View {
+namespace BeldarexJava.Android.Views {
 	[JavaClass ("android/view/ViewTreeObserver$OnGlobalLayoutListener")]
 	public interface OnGlobalLayoutListener {
 	}
