@@ -69,6 +69,8 @@ namespace BeldarexJava.Com.Beldarex {
 				listener?.Call ("onRequestFailure", "(Lcom/beldarex/TJPlacement;Lcom/beldarex/TJError;)V", this, new TJError (400, "TJPlacement is missing a placement name"));
 				return;
 			}
+			if (RequestMediated ())
+				return;
 			available = true;
 			listener?.Call ("onRequestSuccess", PlacementSig, this);
 			ready = true;
@@ -82,6 +84,8 @@ namespace BeldarexJava.Com.Beldarex {
 				return;
 			available = ready = false;
 			shown = this;
+			if (ShowMediated ())
+				return;
 			listener?.Call ("onContentShow", PlacementSig, this);
 			videoListener?.Call ("onVideoStart", PlacementSig, this);
 			videoListener?.Call ("onVideoComplete", PlacementSig, this);
@@ -101,5 +105,51 @@ namespace BeldarexJava.Com.Beldarex {
 			shown = null;
 			placement?.listener?.Call ("onContentDismiss", PlacementSig, placement);
 		}
+
+		// Mediation: a placement whose mediation name the app registered is served by the app's custom placement
+		// through its TJCorePlacement, which passes the custom placement's calls on to the members below.
+		TJCorePlacement core;
+
+		bool RequestMediated ()
+		{
+			core = TJCorePlacement.Mediate (this);
+			if (core == null)
+				return false;
+			available = true;
+			ready = false;
+			listener?.Call ("onRequestSuccess", PlacementSig, this);
+			core.RequestContent ();
+			return true;
+		}
+
+		bool ShowMediated ()
+		{
+			core?.ShowContent ();
+			return core != null;
+		}
+
+		internal void OnMediatedLoad ()
+		{
+			available = ready = true;
+			listener?.Call ("onContentReady", PlacementSig, this);
+		}
+
+		internal void OnMediatedShown () => listener?.Call ("onContentShow", PlacementSig, this);
+
+		internal void OnMediatedDismiss ()
+		{
+			if (shown == this)
+				shown = null;
+			listener?.Call ("onContentDismiss", PlacementSig, this);
+		}
+
+		internal void OnMediatedFailure (string message)
+		{
+			available = ready = false;
+			listener?.Call ("onRequestFailure", "(Lcom/beldarex/TJPlacement;Lcom/beldarex/TJError;)V", this, new TJError (0, message));
+		}
+
+		internal void OnMediatedReward (string itemId, int quantity) => listener?.Call ("onRewardRequest",
+				"(Lcom/beldarex/TJPlacement;Lcom/beldarex/TJActionRequest;Ljava/lang/String;I)V", this, new TJPlacementActionRequest (guid, MediationId), itemId, quantity);
 	}
 }
