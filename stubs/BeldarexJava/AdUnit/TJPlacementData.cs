@@ -1,4 +1,5 @@
-// Stand-in for the ad SDK's Java class com.beldarex.TJPlacementData (Java side): a placement's content URL and name.
+// Stand-in for the ad SDK's Java class com.beldarex.TJPlacementData (Java side): a placement's content URL
+// and name, which TJAdUnit.load and preload take.
 using Java.Interop.Vm;
 
 namespace BeldarexJava.Com.Beldarex {
