@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Media;
+using Android.Runtime;
 using Android.Views;
 using BeldarexJava;
 using Com.Beldarex;
@@ -14,12 +15,20 @@ namespace Tests.Trackers {
 	public class TrackerTests {
 		public TrackerTests () => Host.Install ();
 
+		// The app's view, as the host's layout hands it over.
+		static View NewView (Activity activity)
+		{
+			var h = JNIEnv.StartCreateInstance ("android/view/View", "(Landroid/content/Context;)V", new JValue (activity));
+			JNIEnv.FinishCreateInstance (h, "(Landroid/content/Context;)V", new JValue (activity));
+			return Java.Lang.Object.GetObject<View> (h, JniHandleOwnership.TransferLocalRef);
+		}
+
 		[Fact]
 		public void NativeVideoTrackerRecordsStartAndComplete ()
 		{
 			var activity = new Activity ();
 			var tracker = MoatFactory.Create (activity).CreateNativeVideoTracker ("video-partner");
-			Assert.True (tracker.TrackVideoAd (new Dictionary<string, string> { ["level1"] = "ad-7" }, new MediaPlayer (), new View (activity)));
+			Assert.True (tracker.TrackVideoAd (new Dictionary<string, string> { ["level1"] = "ad-7" }, new MediaPlayer (), NewView (activity)));
 			tracker.DispatchEvent (new MoatAdEvent (MoatAdEventType.AdEvtStart, new Java.Lang.Integer (0)));
 			tracker.DispatchEvent (new MoatAdEvent (MoatAdEventType.AdEvtComplete, new Java.Lang.Integer (3000)));
 			Assert.Equal (new [] {
@@ -33,7 +42,7 @@ namespace Tests.Trackers {
 		public void DisplayTrackerDoesNotTrackOnceStopped ()
 		{
 			var activity = new Activity ();
-			var tracker = MoatFactory.Create (activity).CreateNativeDisplayTracker (new View (activity), "display-partner");
+			var tracker = MoatFactory.Create (activity).CreateNativeDisplayTracker (NewView (activity), "display-partner");
 			Assert.True (tracker.Track (new Dictionary<string, string> ()));
 			tracker.StopTracking ();
 			Assert.False (tracker.Track (new Dictionary<string, string> ()));
