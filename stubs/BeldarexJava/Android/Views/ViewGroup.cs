@@ -1,0 +1,27 @@
+// Stand-in for Android's android.view.ViewGroup (Java side): a view holding child views in order.
+using System.Collections.Generic;
+using Java.Interop.Vm;
+
+namespace BeldarexJava.Android.Views {
+	[JavaClass ("android/view/ViewGroup")]
+	public class ViewGroup : View {
+		readonly List<View> children = new List<View> ();
+
+		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
+		public ViewGroup (JavaObject context) : base (context)
+		{
+		}
+
+		[JavaMember ("addView", "(Landroid/view/View;)V")]
+		public void addView (View child) => children.Add (child);
+
+		[JavaMember ("removeView", "(Landroid/view/View;)V")]
+		public void removeView (View child) => children.Remove (child);
+
+		[JavaMember ("getChildCount", "()I")]
+		public int getChildCount () => children.Count;
+
+		[JavaMember ("getChildAt", "(I)Landroid/view/View;")]
+		public View getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+	}
+}
