@@ -81,6 +81,28 @@ namespace Tests.Mraid
 		}
 
 		[Fact]
+		public void ListenerEventsFollowTheirHandlers ()
+		{
+			var view = new MraidView (NewContext ());
+			var calls = new List<string> ();
+			EventHandler<ShouldOverrideUrlLoadingEventArgs> takeOver = (s, e) => calls.Add ("asked " + e.P1);
+			EventHandler<PageStartedEventArgs> started = (s, e) => calls.Add ("started " + e.P1);
+			view.ShouldOverrideUrlLoading += takeOver;
+			view.PageStarted += started;
+			string url = AdFile ();
+
+			view.LoadUrlStandard (url);
+			Assert.False (view.IsPageFinished);
+			view.ShouldOverrideUrlLoading -= takeOver;
+			view.LoadUrlStandard (url);
+			Assert.True (view.IsPageFinished);
+			view.PageStarted -= started;
+			view.LoadUrlStandard (url);
+
+			Assert.Equal (new [] { "asked " + url, "started " + url }, calls);
+		}
+
+		[Fact]
 		public void PageThatCannotLoad ()
 		{
 			var view = new MraidView (NewContext ());
