@@ -146,7 +146,7 @@ namespace Java.Interop.Vm {
 		[JavaMember ("<init>", "(Ljava/lang/String;)V")]
 		public JavaURL (string spec)
 		{
-			if (!System.Uri.TryCreate (spec, System.UriKind.Absolute, out _))
+			if (!System.Uri.TryCreate (spec, System.UriKind.Absolute, out var uri) || !spec.StartsWith (uri.Scheme + ":", System.StringComparison.OrdinalIgnoreCase))
 				throw JavaVm.Throw ("java/net/MalformedURLException", "no protocol: " + spec);
 			Spec = spec;
 		}
