@@ -16,7 +16,6 @@ namespace Android.Runtime {
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
@@ -26,7 +25,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable {
@@ -46,13 +44,8 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JValue (bool value) { this = default; z = value; }
-		public JValue (sbyte value) { this = default; b = value; }
-		public JValue (char value) { this = default; c = value; }
-		public JValue (short value) { this = default; s = value; }
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }
-		public JValue (float value) { this = default; f = value; }
-		public JValue (double value) { this = default; d = value; }
 		public JValue (IntPtr value) { this = default; l = value; }
 		public JValue (IJavaObject value) { this = default; l = value == null ? IntPtr.Zero : value.Handle; }
 	}
@@ -68,8 +61,6 @@ namespace Android.Runtime {
 	}
 
 	public static unsafe class JNIEnv {
-		public static IntPtr Handle => JavaVm.EnvHandle;
-
 		public static IntPtr FindClass (string classname) => JavaVm.Boundary (() => JavaVm.NewRef (JavaVm.FindClass (classname), false));
 		public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle)
 		{
@@ -107,8 +98,7 @@ namespace Android.Runtime {
 
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JavaVm.Boundary (() => JavaVm.Allocate ((JavaClass) JavaVm.Deref (jclass)));
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => StartCreateInstance (jclass, constructorId, (JValue*) null);
-		public static IntPtr StartCreateInstance (string jniClassName, string signature, JValue* constructorParameters) => JavaVm.Boundary (() => JavaVm.Allocate (JavaVm.FindClass (jniClassName)));
-		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) => StartCreateInstance (jniClassName, signature, (JValue*) null);
+		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) => JavaVm.Boundary (() => JavaVm.Allocate (JavaVm.FindClass (jniClassName)));
 		public static IntPtr StartCreateInstance (Type type, string signature, JValue* constructorParameters) => JavaVm.Boundary (() => JavaVm.Allocate (JavaVm.ClassOf (type)));
 		public static IntPtr StartCreateInstance (Type type, string signature, params JValue[] constructorParameters) => StartCreateInstance (type, signature, (JValue*) null);
 
@@ -125,11 +115,8 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, IntPtr.Zero, jmethod, null, 0);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, IntPtr.Zero, jmethod, parms, 0);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, IntPtr.Zero, jmethod, null, 0);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, IntPtr.Zero, jmethod, parms, 0);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, IntPtr.Zero, jmethod, null, 0);
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, IntPtr.Zero, jmethod, parms, 0);
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, IntPtr.Zero, jmethod, null, 0);
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, IntPtr.Zero, jmethod, parms, 0);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObject (jobject, IntPtr.Zero, jmethod, null, 0);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => CallObject (jobject, IntPtr.Zero, jmethod, parms, 0);
 
@@ -138,20 +125,15 @@ namespace Android.Runtime {
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Call (jobject, jclass, jmethod, null, 1);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jclass, jmethod, parms, 1);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) Call (jobject, jclass, jmethod, null, 1);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jclass, jmethod, parms, 1);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long) Call (jobject, jclass, jmethod, null, 1);
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jclass, jmethod, parms, 1);
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (float) Call (jobject, jclass, jmethod, null, 1);
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jclass, jmethod, parms, 1);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallObject (jobject, jclass, jmethod, null, 1);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObject (jobject, jclass, jmethod, parms, 1);
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => Call (IntPtr.Zero, jclass, jmethod, null, 2);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (IntPtr.Zero, jclass, jmethod, parms, 2);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => (bool) Call (IntPtr.Zero, jclass, jmethod, null, 2);
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (IntPtr.Zero, jclass, jmethod, parms, 2);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => (int) Call (IntPtr.Zero, jclass, jmethod, null, 2);
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (IntPtr.Zero, jclass, jmethod, parms, 2);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallObject (IntPtr.Zero, jclass, jmethod, null, 2);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObject (IntPtr.Zero, jclass, jmethod, parms, 2);
 
@@ -165,7 +147,6 @@ namespace Android.Runtime {
 		static void SetField (IntPtr target, IntPtr jfieldID, object value) => JavaVm.Boundary<object> (() => { JavaVm.FieldOf (jfieldID).Set (target == IntPtr.Zero ? null : JavaVm.Deref (target), value); return null; });
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetField (jobject, jfieldID, (object) val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => SetField (jobject, jfieldID, (object) val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => SetField (jobject, jfieldID, (object) val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetField (jobject, jfieldID, JavaVm.Deref (val));
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => SetField (IntPtr.Zero, jfieldID, (object) val);
 
