@@ -89,15 +89,6 @@ namespace Java.Lang {
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
 		}
-
-		static IntPtr id_intValue;
-		[Register ("intValue", "()I", "")]
-		public int IntValue ()
-		{
-			if (id_intValue == IntPtr.Zero)
-				id_intValue = JNIEnv.GetMethodID (class_ref, "intValue", "()I");
-			return JNIEnv.CallIntMethod (Handle, id_intValue);
-		}
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw=true)]
@@ -158,22 +149,5 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (Error);
 		public Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor_Ljava_lang_String_;
-		[Register (".ctor", "(Ljava/lang/String;)V", "")]
-		public unsafe Error (string message) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			IntPtr native_message = JNIEnv.NewString (message);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_message);
-				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
-					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
-				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_message);
-			}
-		}
 	}
 }
