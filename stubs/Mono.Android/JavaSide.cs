@@ -15,11 +15,7 @@ namespace Java.Interop.Vm {
 		public readonly int Value;
 		[JavaMember ("<init>", "(I)V")]
 		public JavaInteger (int value) { Value = value; }
-		[JavaMember ("intValue", "()I")]
-		public int intValue () => Value;
 		public override string toString () => Value.ToString ();
-		public override int hashCode () => Value;
-		public override bool equals (object other) => other is JavaInteger i && i.Value == Value;
 	}
 
 	[JavaClass ("java/lang/Enum")]
@@ -37,8 +33,6 @@ namespace Java.Interop.Vm {
 	[JavaClass ("java/lang/Throwable")]
 	public class JavaThrowable : JavaObject {
 		readonly string message;
-		[JavaMember ("<init>", "()V")]
-		public JavaThrowable () {}
 		[JavaMember ("<init>", "(Ljava/lang/String;)V")]
 		public JavaThrowable (string message) { this.message = message; }
 		[JavaMember ("getMessage", "()Ljava/lang/String;")]
@@ -48,7 +42,6 @@ namespace Java.Interop.Vm {
 
 	[JavaClass ("java/lang/Exception")]
 	public class JavaLangException : JavaThrowable {
-		[JavaMember ("<init>", "()V")] public JavaLangException () {}
 		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public JavaLangException (string message) : base (message) {}
 	}
 
@@ -67,11 +60,6 @@ namespace Java.Interop.Vm {
 			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NumberFormatException (string message) : base (message) {}
 	}
 
-	[JavaClass ("java/lang/IllegalStateException")]
-	public class IllegalStateException : RuntimeException {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalStateException (string message) : base (message) {}
-	}
-
 	[JavaClass ("java/lang/NullPointerException")]
 	public class NullPointerException : RuntimeException {
 			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NullPointerException (string message) : base (message) {}
@@ -84,7 +72,6 @@ namespace Java.Interop.Vm {
 
 	[JavaClass ("java/lang/Error")]
 	public class JavaError : JavaThrowable {
-		[JavaMember ("<init>", "()V")] public JavaError () {}
 		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public JavaError (string message) : base (message) {}
 	}
 
@@ -106,11 +93,8 @@ namespace Java.Interop.Vm {
 	[JavaClass ("java/io/Serializable")]
 	public interface JavaSerializable {}
 
-	[JavaClass ("java/util/Map")]
-	public interface JavaMap {}
-
 	[JavaClass ("java/util/HashMap")]
-	public class JavaHashMap : JavaObject, JavaMap {
+	public class JavaHashMap : JavaObject {
 		public readonly Dictionary<object, object> Map = new Dictionary<object, object> ();
 		[JavaMember ("<init>", "()V")]
 		public JavaHashMap () {}
