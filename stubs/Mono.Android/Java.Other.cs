@@ -97,23 +97,6 @@ namespace Java.Net {
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (URL);
 		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor_Ljava_lang_String_;
-		[Register (".ctor", "(Ljava/lang/String;)V", "")]
-		public unsafe URL (string spec) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			IntPtr native_spec = JNIEnv.NewString (spec);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_spec);
-				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
-					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
-				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_spec);
-			}
-		}
 	}
 }
 
@@ -121,10 +104,6 @@ namespace Java.Util.Concurrent {
 
 	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
 	public interface IFuture : IJavaObject {
-		bool IsDone {
-			[Register ("isDone", "()Z", "GetIsDoneHandler:Java.Util.Concurrent.IFutureInvoker, Mono.Android")] get;
-		}
-
 		[Register ("get", "()Ljava/lang/Object;", "GetGetHandler:Java.Util.Concurrent.IFutureInvoker, Mono.Android")]
 		Java.Lang.Object Get ();
 	}
@@ -132,12 +111,6 @@ namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/Future", DoNotGenerateAcw=true)]
 	internal sealed class IFutureInvoker : Java.Interop.InterfaceInvoker, IFuture {
 		public IFutureInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer, "java/util/concurrent/Future") {}
-
-		static Delegate cb_isDone;
-		static Delegate GetIsDoneHandler () => cb_isDone ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsDone);
-		static bool n_IsDone (IntPtr jnienv, IntPtr native__this) => GetObject<IFuture> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsDone;
-		IntPtr id_isDone;
-		public bool IsDone => JNIEnv.CallBooleanMethod (Handle, Id (ref id_isDone, "isDone", "()Z"));
 
 		static Delegate cb_get;
 		static Delegate GetGetHandler () => cb_get ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Get);
@@ -182,23 +155,6 @@ namespace Org.Json {
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (JSONObject);
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor_Ljava_lang_String_;
-		[Register (".ctor", "(Ljava/lang/String;)V", "")]
-		public unsafe JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			IntPtr native_json = JNIEnv.NewString (json);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_json);
-				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
-					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
-				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_json);
-			}
-		}
 	}
 
 	[Register ("org/json/JSONArray", DoNotGenerateAcw=true)]
