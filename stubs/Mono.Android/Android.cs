@@ -168,16 +168,6 @@ namespace Android.OS {
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (Bundle);
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		[Register (".ctor", "()V", "")]
-		public Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (id_ctor == IntPtr.Zero)
-				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-		}
 	}
 }
 
