@@ -195,15 +195,9 @@ namespace Android.Util {
 
 namespace Android.Media {
 	public enum MediaError {
-		Unknown = 1,
-		ServerDied = 100,
 	}
 
 	public enum MediaInfo {
-		Unknown = 1,
-		VideoRenderingStart = 3,
-		BufferingStart = 701,
-		BufferingEnd = 702,
 	}
 
 	[Register ("android/media/MediaPlayer", DoNotGenerateAcw=true)]
@@ -323,11 +317,6 @@ namespace Android.Media {
 
 namespace Android.Hardware {
 	public enum SensorStatus {
-		NoContact = -1,
-		Unreliable = 0,
-		AccuracyLow = 1,
-		AccuracyMedium = 2,
-		AccuracyHigh = 3,
 	}
 
 	[Register ("android/hardware/Sensor", DoNotGenerateAcw=true)]
