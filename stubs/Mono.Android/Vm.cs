@@ -105,8 +105,6 @@ namespace Java.Interop.Vm {
 				return ManagedType != null ? super.Find (name, signature, true) : null;
 			return super?.Find (name, signature, skipManaged) ?? interfaces.Select (i => i.Find (name, signature, skipManaged)).FirstOrDefault (i => i != null);
 		}
-
-		public override string ToString () => Name;
 	}
 
 	[JavaClass ("java/lang/Object")]
@@ -118,9 +116,6 @@ namespace Java.Interop.Vm {
 		public JavaObject () {}
 
 		public object Call (string name, string signature, params object[] args) => JavaVm.Method (Class, name, signature, false, false).Invoke (this, args);
-		public object CallNonvirtual (string className, string name, string signature, params object[] args) => JavaVm.Method (JavaVm.FindClass (className), name, signature, false, true).Invoke (this, args);
-		public object GetField (string name, string sig) => JavaVm.Field (Class, name, sig, false).Get (this);
-		public void SetField (string name, string sig, object value) => JavaVm.Field (Class, name, sig, false).Set (this, value);
 
 		[JavaMember ("toString", "()Ljava/lang/String;")]
 		public virtual string toString () => Class.Name.Replace ('/', '.') + "@" + hashCode ().ToString ("x");
