@@ -47,27 +47,27 @@ namespace Java.Interop.Vm {
 
 	[JavaClass ("java/lang/RuntimeException")]
 	public class RuntimeException : JavaLangException {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public RuntimeException (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public RuntimeException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/IllegalArgumentException")]
 	public class IllegalArgumentException : RuntimeException {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalArgumentException (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public IllegalArgumentException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NumberFormatException")]
 	public class NumberFormatException : IllegalArgumentException {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NumberFormatException (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NumberFormatException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NullPointerException")]
 	public class NullPointerException : RuntimeException {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NullPointerException (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NullPointerException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/InstantiationException")]
 	public class InstantiationException : JavaLangException {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public InstantiationException (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public InstantiationException (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/Error")]
@@ -77,17 +77,17 @@ namespace Java.Interop.Vm {
 
 	[JavaClass ("java/lang/NoClassDefFoundError")]
 	public class NoClassDefFoundError : JavaError {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoClassDefFoundError (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoClassDefFoundError (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NoSuchMethodError")]
 	public class NoSuchMethodError : JavaError {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchMethodError (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchMethodError (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/lang/NoSuchFieldError")]
 	public class NoSuchFieldError : JavaError {
-			[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchFieldError (string message) : base (message) {}
+		[JavaMember ("<init>", "(Ljava/lang/String;)V")] public NoSuchFieldError (string message) : base (message) {}
 	}
 
 	[JavaClass ("java/io/Serializable")]
