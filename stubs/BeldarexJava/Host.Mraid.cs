@@ -25,8 +25,6 @@ namespace BeldarexJava {
 		public static readonly List<MraidOpening> MraidOpenings = new List<MraidOpening> ();
 
 		// A reading of the device's sensor of that type (Sensor.TYPE_*), e.g. an accelerometer's x, y, z in m/s².
-		public static void SensorReading (int type, params float[] values) => SensorManager.Instance.Deliver (type, SensorManager.SENSOR_STATUS_ACCURACY_HIGH, values);
-
-		public static void SensorAccuracy (int type, int accuracy) => SensorManager.Instance.ChangeAccuracy (type, accuracy);
+		public static void SensorReading (int type, params float[] values) => SensorManager.Instance.Deliver (type, values);
 	}
 }

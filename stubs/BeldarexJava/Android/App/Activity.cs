@@ -21,8 +21,5 @@ namespace BeldarexJava.Android.App {
 
 		[JavaMember ("setRequestedOrientation", "(I)V")]
 		public void setRequestedOrientation (int orientation) => requestedOrientation = orientation;
-
-		[JavaMember ("getRequestedOrientation", "()I")]
-		public int getRequestedOrientation () => requestedOrientation;
 	}
 }

@@ -22,8 +22,5 @@ namespace BeldarexJava.Android.App {
 
 		[JavaMember ("dismiss", "()V")]
 		public void dismiss () => showing = false;
-
-		[JavaMember ("isShowing", "()Z")]
-		public bool isShowing () => showing;
 	}
 }

@@ -8,18 +8,13 @@ namespace BeldarexJava.Android.Hardware {
 		public const int TYPE_MAGNETIC_FIELD = 2;
 
 		readonly int type;
-		readonly string name;
 
-		internal Sensor (int type, string name)
+		internal Sensor (int type)
 		{
 			this.type = type;
-			this.name = name;
 		}
 
 		[JavaMember ("getType", "()I")]
 		public int getType () => type;
-
-		[JavaMember ("getName", "()Ljava/lang/String;")]
-		public string getName () => name;
 	}
 }

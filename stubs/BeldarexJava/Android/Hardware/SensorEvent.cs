@@ -10,17 +10,9 @@ namespace BeldarexJava.Android.Hardware {
 		[JavaMember ("sensor", "Landroid/hardware/Sensor;")]
 		public Sensor sensor;
 
-		[JavaMember ("accuracy", "I")]
-		public int accuracy;
-
-		[JavaMember ("timestamp", "J")]
-		public long timestamp;
-
-		internal SensorEvent (Sensor sensor, int accuracy, long timestamp, float[] values)
+		internal SensorEvent (Sensor sensor, float[] values)
 		{
 			this.sensor = sensor;
-			this.accuracy = accuracy;
-			this.timestamp = timestamp;
 			this.values = values;
 		}
 	}

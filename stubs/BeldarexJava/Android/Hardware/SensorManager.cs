@@ -1,25 +1,20 @@
 // Stand-in for Android's android.hardware.SensorManager (Java side): the device's sensors and the listeners
 // registered for them. Readings come from the host (Host.SensorReading) and go to the listeners of that sensor.
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using Java.Interop.Vm;
 
 namespace BeldarexJava.Android.Hardware {
 	[JavaClass ("android/hardware/SensorManager")]
 	public sealed class SensorManager : JavaObject {
-		public const int SENSOR_DELAY_FASTEST = 0;
-		public const int SENSOR_DELAY_GAME = 1;
-		public const int SENSOR_DELAY_UI = 2;
 		public const int SENSOR_DELAY_NORMAL = 3;
 		public const int SENSOR_STATUS_UNRELIABLE = 0;
-		public const int SENSOR_STATUS_ACCURACY_HIGH = 3;
 
 		public static readonly SensorManager Instance = new SensorManager ();
 
 		readonly Sensor[] sensors = {
-			new Sensor (Sensor.TYPE_ACCELEROMETER, "Accelerometer"),
-			new Sensor (Sensor.TYPE_MAGNETIC_FIELD, "Magnetic field"),
+			new Sensor (Sensor.TYPE_ACCELEROMETER),
+			new Sensor (Sensor.TYPE_MAGNETIC_FIELD),
 		};
 		readonly List<(JavaObject Listener, Sensor Sensor, int Delay)> registrations = new List<(JavaObject, Sensor, int)> ();
 
@@ -43,24 +38,13 @@ namespace BeldarexJava.Android.Hardware {
 		[JavaMember ("unregisterListener", "(Landroid/hardware/SensorEventListener;)V")]
 		public void unregisterListener (JavaObject listener) => registrations.RemoveAll (r => r.Listener == listener);
 
-		[JavaMember ("unregisterListener", "(Landroid/hardware/SensorEventListener;Landroid/hardware/Sensor;)V")]
-		public void unregisterListener (JavaObject listener, Sensor sensor) => registrations.RemoveAll (r => r.Listener == listener && r.Sensor == sensor);
-
 		// A reading of the sensor of that type, handed to each listener registered for it.
-		internal void Deliver (int type, int accuracy, float[] values)
+		internal void Deliver (int type, float[] values)
 		{
 			var sensor = getDefaultSensor (type);
 			foreach (var r in registrations.Where (r => r.Sensor == sensor).ToArray ())
 				r.Listener.Call ("onSensorChanged", "(Landroid/hardware/SensorEvent;)V",
-					new SensorEvent (sensor, accuracy, (long) (Stopwatch.GetTimestamp () * (1e9 / Stopwatch.Frequency)), (float[]) values.Clone ()));
-		}
-
-		// A change of the accuracy of the sensor of that type, told to each listener registered for it.
-		internal void ChangeAccuracy (int type, int accuracy)
-		{
-			var sensor = getDefaultSensor (type);
-			foreach (var r in registrations.Where (r => r.Sensor == sensor).ToArray ())
-				r.Listener.Call ("onAccuracyChanged", "(Landroid/hardware/Sensor;I)V", sensor, accuracy);
+					new SensorEvent (sensor, (float[]) values.Clone ()));
 		}
 	}
 }

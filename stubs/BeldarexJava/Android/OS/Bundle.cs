@@ -12,9 +12,6 @@ namespace BeldarexJava.Android.OS {
 		{
 		}
 
-		[JavaMember ("containsKey", "(Ljava/lang/String;)Z")]
-		public bool containsKey (string key) => values.ContainsKey (key);
-
 		[JavaMember ("putString", "(Ljava/lang/String;Ljava/lang/String;)V")]
 		public void putString (string key, string value) => values [key] = value;
 

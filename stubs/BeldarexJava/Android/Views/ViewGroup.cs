@@ -17,11 +17,5 @@ namespace BeldarexJava.Android.Views {
 
 		[JavaMember ("removeView", "(Landroid/view/View;)V")]
 		public void removeView (View child) => children.Remove (child);
-
-		[JavaMember ("getChildCount", "()I")]
-		public int getChildCount () => children.Count;
-
-		[JavaMember ("getChildAt", "(I)Landroid/view/View;")]
-		public View getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 	}
 }

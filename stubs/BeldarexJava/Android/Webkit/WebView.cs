@@ -10,8 +10,6 @@ using Java.Interop.Vm;
 namespace BeldarexJava.Android.Webkit {
 	[JavaClass ("android/webkit/WebView")]
 	public class WebView : global::BeldarexJava.Android.Views.ViewGroup {
-		string url;
-
 		// The page's HTML, null when the last load failed.
 		public string Content { get; private set; }
 		public List<string> Scripts { get; } = new List<string> ();
@@ -28,7 +26,6 @@ namespace BeldarexJava.Android.Webkit {
 				Scripts.Add (url.Substring (11));
 				return;
 			}
-			this.url = url;
 			Content = Read (url);
 		}
 
@@ -48,17 +45,12 @@ namespace BeldarexJava.Android.Webkit {
 		[JavaMember ("loadDataWithBaseURL", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V")]
 		public void loadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
 		{
-			url = baseUrl;
 			Content = data;
 		}
-
-		[JavaMember ("getUrl", "()Ljava/lang/String;")]
-		public string getUrl () => url;
 
 		[JavaMember ("destroy", "()V")]
 		public void destroy ()
 		{
-			url = null;
 			Content = null;
 			Scripts.Clear ();
 		}
