@@ -50,7 +50,8 @@ namespace BeldarexJava.Android.Media {
 				Fail (MEDIA_ERROR_UNKNOWN, MEDIA_ERROR_IO);
 		}
 
-		static byte[] Read (string source)
+		// The media at a file path, a file: URL or an http(s) URL, or null when it cannot be read.
+		internal static byte[] Read (string source)
 		{
 			try {
 				if (Uri.TryCreate (source, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https")) {

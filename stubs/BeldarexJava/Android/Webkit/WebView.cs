@@ -1,10 +1,9 @@
 // Stand-in for Android's android.webkit.WebView (Java side): it loads a page for real (a file path, a file:
-// URL, or an http(s) URL fetched with HttpClient) or takes the HTML it is given, and keeps the scripts (javascript: URLs)
+// URL, or an http(s) URL, read as the stand-in MediaPlayer reads media) or takes the HTML it is given, and keeps the scripts (javascript: URLs)
 // that it is asked to run. Nothing is rendered and no script runs.
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Net.Http;
+using System.Text;
 using Java.Interop.Vm;
 
 namespace BeldarexJava.Android.Webkit {
@@ -26,20 +25,7 @@ namespace BeldarexJava.Android.Webkit {
 				Scripts.Add (url.Substring (11));
 				return;
 			}
-			Content = Read (url);
-		}
-
-		static string Read (string url)
-		{
-			try {
-				if (Uri.TryCreate (url, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https")) {
-					using var http = new HttpClient ();
-					return http.GetStringAsync (uri).GetAwaiter ().GetResult ();
-				}
-				return File.ReadAllText (uri != null && uri.IsFile ? uri.LocalPath : url);
-			} catch (Exception e) when (e is IOException || e is HttpRequestException || e is UnauthorizedAccessException || e is ArgumentException) {
-				return null;
-			}
+			Content = global::BeldarexJava.Android.Media.MediaPlayer.Read (url) is byte[] page ? Encoding.UTF8.GetString (page) : null;
 		}
 
 		[JavaMember ("loadDataWithBaseURL", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V")]
