@@ -1,6 +1,5 @@
 // Stand-in for the ad SDK's Java class com.beldarex.TJCloseButton (Java side): the ad's close button, an image
 // button placed at one of the ClosePosition corners (top right unless given).
-using System;
 using Java.Interop.Vm;
 using BeldarexJava.Android.Widget;
 
@@ -47,13 +46,7 @@ namespace BeldarexJava.Com.Beldarex {
 			public static ClosePosition[] values () => (ClosePosition[]) all.Clone ();
 
 			[JavaMember ("valueOf", "(Ljava/lang/String;)Lcom/beldarex/TJCloseButton$ClosePosition;")]
-			public static ClosePosition valueOf (string name)
-			{
-				if (name == null)
-					throw JavaVm.Throw ("java/lang/NullPointerException", "Name is null");
-				return Array.Find (all, p => p.Name () == name)
-					?? throw JavaVm.Throw ("java/lang/IllegalArgumentException", "No enum constant com.beldarex.TJCloseButton.ClosePosition." + name);
-			}
+			public static ClosePosition valueOf (string name) => global::BeldarexJava.Java.Lang.Enums.ValueOf (all, name);
 		}
 	}
 }

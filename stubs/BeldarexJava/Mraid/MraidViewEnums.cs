@@ -1,14 +1,10 @@
 // Stand-in for the ad SDK's Java enums of com.beldarex.mraid.view.MraidView (Java side): VIEW_STATE,
 // PLACEMENT_TYPE, customCloseState and Action, each with its constants, values() and valueOf().
-using System.Linq;
 using Java.Interop.Vm;
+using static BeldarexJava.Java.Lang.Enums;
 
 namespace BeldarexJava.Com.Beldarex.Mraid.View {
 	public partial class MraidView {
-		static T ValueOf<T> (T[] values, string name) where T : JavaEnum =>
-			values.FirstOrDefault (v => v.Name () == name)
-				?? throw JavaVm.Throw ("java/lang/IllegalArgumentException", "No enum constant " + values [0].Class.Name.Replace ('/', '.').Replace ('$', '.') + "." + name);
-
 		[JavaClass ("com/beldarex/mraid/view/MraidView$VIEW_STATE")]
 		public sealed class VIEW_STATE : JavaEnum {
 			[JavaMember ("DEFAULT", "Lcom/beldarex/mraid/view/MraidView$VIEW_STATE;")]

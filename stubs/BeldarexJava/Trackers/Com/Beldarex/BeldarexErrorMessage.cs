@@ -43,13 +43,7 @@ namespace BeldarexJava.Com.Beldarex {
 			public static JavaObject[] values () => Array.ConvertAll (all, t => (JavaObject) t);
 
 			[JavaMember ("valueOf", "(Ljava/lang/String;)Lcom/beldarex/BeldarexErrorMessage$ErrorType;")]
-			public static ErrorType valueOf (string name)
-			{
-				if (name == null)
-					throw JavaVm.Throw ("java/lang/NullPointerException", "Name is null");
-				return Array.Find (all, t => t.Name () == name)
-					?? throw JavaVm.Throw ("java/lang/IllegalArgumentException", "No enum constant com.beldarex.BeldarexErrorMessage.ErrorType." + name);
-			}
+			public static ErrorType valueOf (string name) => global::BeldarexJava.Java.Lang.Enums.ValueOf (all, name);
 		}
 	}
 }

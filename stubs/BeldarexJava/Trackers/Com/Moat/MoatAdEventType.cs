@@ -41,13 +41,7 @@ namespace BeldarexJava.Com.Moat.Analytics.Mobile.Zalnolin {
 		public static JavaObject[] values () => Array.ConvertAll (all, t => (JavaObject) t);
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)Lcom/moat/analytics/mobile/zalnolin/MoatAdEventType;")]
-		public static MoatAdEventType valueOf (string name)
-		{
-			if (name == null)
-				throw JavaVm.Throw ("java/lang/NullPointerException", "Name is null");
-			return Array.Find (all, t => t.Name () == name)
-				?? throw JavaVm.Throw ("java/lang/IllegalArgumentException", "No enum constant com.moat.analytics.mobile.zalnolin.MoatAdEventType." + name);
-		}
+		public static MoatAdEventType valueOf (string name) => global::BeldarexJava.Java.Lang.Enums.ValueOf (all, name);
 
 		// The lenient lookup: a string that names no event type gives null.
 		[JavaMember ("fromString", "(Ljava/lang/String;)Lcom/moat/analytics/mobile/zalnolin/MoatAdEventType;")]
