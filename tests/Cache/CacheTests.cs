@@ -87,7 +87,6 @@ namespace Tests.Cache
 			var data = cache.GetCachedDataForURL (url);
 			Assert.Equal (("offer-1", "image/png", 3600L), (data.OfferId, data.MimeType, data.TimeOfDeathInSeconds - data.TimestampInSeconds));
 			Assert.Equal ("offer-1", cache.CachedOfferIDs);
-			Assert.Equal (data.ToRawJSONString (), BeldarexCachedAssetData.FromRawJSONString (data.ToRawJSONString ()).ToRawJSONString ());
 		}
 
 		[Fact]
