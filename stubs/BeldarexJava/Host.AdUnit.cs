@@ -1,5 +1,5 @@
-// The device's part for the ad unit: its media volume (read by TJAdUnit.getVolume and isMuted) and its clock,
-// which moves playing videos on.
+// Stand-in for the Android device around the ad unit (Host's part for the ad unit): its media volume (read by
+// TJAdUnit.getVolume and isMuted) and its clock, which moves playing videos on.
 using BeldarexJava.Android.Media;
 
 namespace BeldarexJava {

@@ -1,5 +1,5 @@
-// The Android host's part for the analytics service stand-in (the trackers) and the device's advertising
-// settings (the ad-id helpers): plain settings, and the record of what the trackers were told.
+// Stand-in for the ad-analytics service and the device's advertising settings (Host's part for the trackers and
+// the ad-id helpers): plain settings, and the record of what the trackers were told.
 using System.Collections.Generic;
 
 namespace BeldarexJava {

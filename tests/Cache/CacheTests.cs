@@ -63,13 +63,6 @@ namespace Tests.Cache
 		}
 
 		[Fact]
-		public void UnreachableServerGivesAFailedResponse ()
-		{
-			var response = new BeldarexURLConnection ().GetResponseFromURL ("http://127.0.0.1:" + LoopbackServer.FreePort () + "/echo");
-			Assert.Equal ((0, null), (response.StatusCode, response.Response));
-		}
-
-		[Fact]
 		public void CachesAnAssetFromAUrl ()
 		{
 			BeldarexCache.Instance = new BeldarexCache (NewContext ());

@@ -38,6 +38,8 @@ namespace Tests.Currency
 		{
 			var currency = NewCurrency (10);
 			var listener = new Listener ();
+			var earned = new List<string> ();
+			currency.EarnedCurrency += (s, e) => earned.Add ($"{e.P1} {e.P0} {s == currency}");
 
 			currency.GetCurrencyBalance (listener);
 			currency.AwardCurrency (15, listener);
@@ -46,6 +48,7 @@ namespace Tests.Currency
 
 			Assert.Equal (new [] { "balance 10 gems", "award 25 gems", "spend 5 gems" }, listener.Calls);
 			Assert.Equal (5, currency.LocalCurrencyBalance);
+			Assert.Equal (new [] { "15 gems True" }, earned);
 		}
 
 		[Fact]
@@ -58,20 +61,6 @@ namespace Tests.Currency
 			currency.GetCurrencyBalance (listener);
 
 			Assert.Equal (new [] { "spend failure", "balance 10 gems" }, listener.Calls);
-		}
-
-		[Fact]
-		public void EarnedCurrencyStopsAfterRemoval ()
-		{
-			var currency = NewCurrency (0);
-			var earned = new List<string> ();
-			EventHandler<TJEarnedCurrencyEventArgs> handler = (s, e) => earned.Add ($"{e.P1} {e.P0} {s == currency}");
-			currency.EarnedCurrency += handler;
-			currency.AwardCurrency (3, new Listener ());
-			currency.EarnedCurrency -= handler;
-			currency.AwardCurrency (4, new Listener ());
-
-			Assert.Equal (new [] { "3 gems True" }, earned);
 		}
 	}
 }

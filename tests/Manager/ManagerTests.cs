@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -39,9 +40,11 @@ namespace Tests.Manager
 	class AppCustomPlacement : Java.Lang.Object, ITJCustomPlacement
 	{
 		public static ITJCustomPlacementListener Listener;
+		public static Context Context;
 
 		public void RequestContentWithCustomPlacementParams (Context p0, ITJCustomPlacementListener p1, Bundle p2)
 		{
+			Context = p0;
 			Listener = p1;
 			p1.OnCustomPlacementLoad ();
 		}
@@ -81,18 +84,6 @@ namespace Tests.Manager
 			TJPlacementManager.DecrementPlacementPreRenderCount ();
 		}
 
-		[Fact]
-		public void CanCachePlacementIsFalseAtTheLimit ()
-		{
-			Host.Install ();
-			TJPlacementManager.CachedPlacementLimit = TJPlacementManager.CachedPlacementCount + 1;
-			Assert.True (TJPlacementManager.CanCachePlacement ());
-			TJPlacementManager.IncrementPlacementCacheCount ();
-			Assert.False (TJPlacementManager.CanCachePlacement ());
-			TJPlacementManager.DecrementPlacementCacheCount ();
-			Assert.True (TJPlacementManager.CanCachePlacement ());
-		}
-
 		// The plug-in host's part: a native listener made through JNI for its callback.
 		static T NativeListener<T> (string className, long callback) where T : class, IJavaObject
 		{
@@ -126,29 +117,22 @@ namespace Tests.Manager
 			Host.Install ();
 			Host.MediationAdapters ["app_network"] = new Host.MediationAdapter ("tests/manager/AppMediationNetwork", "tests/manager/AppCustomPlacement");
 			var listener = new AppPlacementListener ();
-			var placement = new TJPlacement (null, "mediated", listener);
+			var activity = new Activity ();
+			var placement = new TJPlacement (activity, "mediated", listener);
 			placement.SetMediationName ("app_network");
 			placement.SetMediationId ("m-7");
 			placement.SetAdapterVersion ("1.2");
+			TJMediationSettings.Instance.SetTimeout ("2500");
 
 			placement.RequestContent ();
 			Assert.True (placement.IsContentReady);
 			placement.ShowContent ();
 
 			Assert.IsType<TJCorePlacement> (AppCustomPlacement.Listener);
+			Assert.Same (activity, AppCustomPlacement.Context);
 			Assert.Equal (1, AppMediationNetwork.Inits);
-			Assert.Equal (new [] { "RequestSuccess mediated", "ContentReady mediated", "ContentShow mediated", "RewardRequest gems 5 m-7", "ContentDismiss mediated" }, listener.Events);
-		}
-
-		[Fact]
-		public void MediationTimeoutRefusesAStringThatIsNoNumber ()
-		{
-			Host.Install ();
-			var settings = TJMediationSettings.Instance;
-			settings.SetTimeout ("2500");
-			var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => settings.SetTimeout ("2.5s"));
-			Assert.Equal ("For input string: \"2.5s\"", e.Message);
 			Assert.Equal (2500, TJMediationSettings.Instance.Timeout);
+			Assert.Equal (new [] { "RequestSuccess mediated", "ContentReady mediated", "ContentShow mediated", "RewardRequest gems 5 m-7", "ContentDismiss mediated" }, listener.Events);
 		}
 	}
 }

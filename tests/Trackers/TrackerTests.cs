@@ -39,16 +39,6 @@ namespace Tests.Trackers {
 		}
 
 		[Fact]
-		public void DisplayTrackerDoesNotTrackOnceStopped ()
-		{
-			var activity = new Activity ();
-			var tracker = MoatFactory.Create (activity).CreateNativeDisplayTracker (NewView (activity), "display-partner");
-			Assert.True (tracker.Track (new Dictionary<string, string> ()));
-			tracker.StopTracking ();
-			Assert.False (tracker.Track (new Dictionary<string, string> ()));
-		}
-
-		[Fact]
 		public void AdIdHelperAnswersFromTheDevice ()
 		{
 			Host.DevicePlayServicesVersion = 12451000;

@@ -326,11 +326,14 @@ namespace Com.Beldarex.Mediation {
 			if (id_onCustomPlacementReward_Ljava_lang_String_I == IntPtr.Zero)
 				id_onCustomPlacementReward_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "onCustomPlacementReward", "(Ljava/lang/String;I)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_onCustomPlacementReward_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onCustomPlacementReward_Ljava_lang_String_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

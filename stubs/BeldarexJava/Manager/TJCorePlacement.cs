@@ -23,6 +23,7 @@ namespace BeldarexJava.Com.Beldarex {
 		{
 			this.placement = placement;
 			this.customPlacement = customPlacement;
+			context = placement.context;
 			placementData = new TJPlacementData (Host.PlacementContentBaseUrl + placement.getName (), placement.getName ());
 		}
 

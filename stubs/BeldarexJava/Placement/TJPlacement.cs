@@ -13,6 +13,7 @@ namespace BeldarexJava.Com.Beldarex {
 		[JavaMember ("pushId", "Ljava/lang/String;")]
 		public string pushId;
 
+		internal readonly JavaObject context;
 		readonly string name;
 		readonly string guid = Guid.NewGuid ().ToString ();
 		readonly JavaObject listener;
@@ -27,6 +28,7 @@ namespace BeldarexJava.Com.Beldarex {
 		[JavaMember ("<init>", "(Landroid/content/Context;Ljava/lang/String;Lcom/beldarex/TJPlacementListener;)V")]
 		public TJPlacement (JavaObject context, string name, JavaObject listener)
 		{
+			this.context = context;
 			this.name = name;
 			this.listener = listener;
 		}

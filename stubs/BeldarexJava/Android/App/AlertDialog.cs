@@ -1,26 +1,23 @@
-// Stand-in for Android's android.app.AlertDialog (Java side): a dialog with a message, shown or dismissed.
+// Stand-in for Android's android.app.AlertDialog (Java side): a dialog with a message that can be shown;
+// there is no screen, so nothing is drawn.
 using Java.Interop.Vm;
 
 namespace BeldarexJava.Android.App {
 	[JavaClass ("android/app/AlertDialog")]
 	public class AlertDialog : JavaObject {
-		JavaObject context;
-		string message;
-		bool showing;
-
 		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
 		public AlertDialog (JavaObject context)
 		{
-			this.context = context;
 		}
 
 		[JavaMember ("setMessage", "(Ljava/lang/CharSequence;)V")]
-		public void setMessage (string message) => this.message = message;
+		public void setMessage (string message)
+		{
+		}
 
 		[JavaMember ("show", "()V")]
-		public void show () => showing = true;
-
-		[JavaMember ("dismiss", "()V")]
-		public void dismiss () => showing = false;
+		public void show ()
+		{
+		}
 	}
 }
