@@ -97,6 +97,23 @@ namespace Java.Net {
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (URL);
 		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe URL (string spec) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_spec = JNIEnv.NewString (spec);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_spec);
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_spec);
+			}
+		}
 	}
 }
 
@@ -155,6 +172,23 @@ namespace Org.Json {
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (JSONObject);
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_json = JNIEnv.NewString (json);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_json);
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
 	}
 
 	[Register ("org/json/JSONArray", DoNotGenerateAcw=true)]

@@ -102,11 +102,11 @@ namespace Tests.Cache
 			var cache = new BeldarexCache (NewContext ());
 			var url = server.Url + "asset.png";
 
-			cache.CacheAssetFromURL (url, "offer-1", 0).Get ();
+			cache.CacheAssetFromJSONObject (new JSONObject ($"{{\"url\":\"{url}\",\"offerId\":\"offer-1\",\"timeToLive\":0}}")).Get ();
 			Assert.False (cache.IsURLCached (url));
 			Assert.Empty (Directory.GetFiles (folder));
 
-			cache.CacheAssetFromURL (url, "offer-1", 3600).Get ();
+			cache.StartCachingThread (new Java.Net.URL (url), "offer-1", 3600).Get ();
 			var path = cache.GetPathOfCachedURL (url);
 			Assert.True (cache.RemoveAssetFromCache (url));
 			Assert.False (cache.IsURLCached (url) || File.Exists (path));
