@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.Runtime;
 using Com.Beldarex;
 using Xunit;
@@ -75,9 +76,13 @@ namespace Tests.AdUnit
 			var unit = NewUnit (events);
 			var task = new TaskListener ();
 
-			unit.Load (new TJPlacementData (TempFile (10), "main_menu"), false, new Android.App.Activity ());
+			var page = TempFile (10);
+			unit.Load (new TJPlacementData (page, "main_menu"), false, new Android.App.Activity ());
 			unit.LoadVideoUrl (TempFile (3000), task);
 			Assert.True (unit.HasCalledLoad);
+			Assert.Equal ((true, "default"), (unit.WebView.IsPageFinished, unit.WebView.State));
+			unit.InvokeBridgeCallback ("loaded", new Java.Lang.Integer (10));
+			Assert.Equal ("loaded(10)", BeldarexJava.Host.MraidPages.Last (p => p.Url == page).Scripts.Last ());
 			Assert.True (unit.PlayVideo ());
 			BeldarexJava.Host.PlayVideos (1000);
 			Assert.True (unit.PauseVideo ());

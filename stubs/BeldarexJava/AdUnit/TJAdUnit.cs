@@ -18,7 +18,7 @@ namespace BeldarexJava.Com.Beldarex {
 		JavaObject webViewListener;
 		JavaObject videoListener;
 		TJAdUnitActivity activity;
-		WebView webView;
+		Mraid.View.MraidView webView;
 		WebView backgroundWebView;
 		VideoView videoView;
 		bool hasCalledLoad, isPrerendered, videoPrepared, isVideoComplete, isCloseRequested, lockedOrientation;
@@ -39,11 +39,11 @@ namespace BeldarexJava.Com.Beldarex {
 			hasCalledLoad = true;
 			isPrerendered = prerender;
 			if (webView == null) {
-				webView = (WebView) JavaVm.New ("com/beldarex/mraid/view/MraidView", "(Landroid/content/Context;)V", context);
+				webView = (Mraid.View.MraidView) JavaVm.New ("com/beldarex/mraid/view/MraidView", "(Landroid/content/Context;)V", context);
 				backgroundWebView = (WebView) JavaVm.New ("com/beldarex/mraid/view/BasicWebView", "(Landroid/content/Context;)V", context);
 			}
-			webView.loadUrl ((string) placementData.Call ("getUrl", "()Ljava/lang/String;"));
-			if (webView.Content != null)
+			webView.loadUrlStandard ((string) placementData.Call ("getUrl", "()Ljava/lang/String;"));
+			if (webView.isPageFinished ())
 				fireContentReady ();
 		}
 
@@ -53,7 +53,7 @@ namespace BeldarexJava.Com.Beldarex {
 			if (hasCalledLoad)
 				return false;
 			load (placementData, true, context);
-			return webView.Content != null;
+			return webView.isPageFinished ();
 		}
 
 		[JavaMember ("hasCalledLoad", "()Z")]
@@ -289,7 +289,7 @@ namespace BeldarexJava.Com.Beldarex {
 		[JavaMember ("invokeBridgeCallback", "(Ljava/lang/String;[Ljava/lang/Object;)V")]
 		public void invokeBridgeCallback (string callbackId, object[] args)
 		{
-			webView?.loadUrl ("javascript:" + callbackId + "(" + string.Join (",", (args ?? Array.Empty<object> ()).Select (Script)) + ")");
+			webView?.injectMraidJavaScript (callbackId + "(" + string.Join (",", (args ?? Array.Empty<object> ()).Select (Script)) + ")");
 		}
 
 		static string Script (object value) => value switch {
