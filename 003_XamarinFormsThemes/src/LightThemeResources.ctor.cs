@@ -4,9 +4,9 @@ namespace Xamarin.Forms.Themes {
     public partial class LightThemeResources {
         /// <summary>
         /// Defines the resources that the templates read and registers each template where an app
-        /// that merges this dictionary picks it up: an implicit style for the list row, the
-        /// secondary list row under the SecondaryListItemControl style class, and the detail page
-        /// template under the key "DetailPageTemplate".
+        /// that merges this dictionary picks it up: implicit styles for the list row and the hero
+        /// image, the secondary list row under the SecondaryListItemControl style class, and the
+        /// detail page template under the key "DetailPageTemplate".
         /// </summary>
         public LightThemeResources() {
             Color text = Color.FromHex("#212121");
@@ -48,6 +48,19 @@ namespace Xamarin.Forms.Themes {
             d secondary = new d { parentValues = new object[] { secondarySetter, secondaryStyle, this }, root = this };
             secondarySetter.Value = new ControlTemplate(secondary.LoadDataTemplate);
             Add(secondaryStyle);
+
+            Add(new Style(typeof(HeroImage)) {
+                Setters = { new Setter { Property = TemplatedView.ControlTemplateProperty, Value = new ControlTemplate(() => {
+                    Image image = new Image();
+                    image.SetBinding(Image.SourceProperty, new TemplateBinding("ImageSource"));
+                    image.SetBinding(Image.AspectProperty, new TemplateBinding("Aspect"));
+                    Label title = new Label { TextColor = text };
+                    title.SetBinding(Label.TextProperty, new TemplateBinding("Text"));
+                    Label info = new Label { TextColor = detail };
+                    info.SetBinding(Label.TextProperty, new TemplateBinding("Detail"));
+                    return new StackLayout { Children = { image, title, info } };
+                }) } }
+            });
 
             DetailPageTemplateLoader detailPage = new DetailPageTemplateLoader { parentValues = new object[] { this }, root = this };
             Add("DetailPageTemplate", new DataTemplate(detailPage.LoadDataTemplate));

@@ -126,6 +126,9 @@ namespace Tests.Themes
 			var children = ((StackLayout)page.Content).Children;
 			var hero = (HeroImage)children[0];
 			Assert.Equal (("Sea otter", "Mammal", "otter.jpg"), (hero.Text, hero.Detail, ((FileImageSource)hero.ImageSource).File));
+			var shown = ((StackLayout)Children (hero).Single ()).Children;
+			Assert.Equal (("otter.jpg", Aspect.Fill), (((FileImageSource)((Image)shown[0]).Source).File, ((Image)shown[0]).Aspect));
+			Assert.Equal (new[] { "Sea otter", "Mammal" }, shown.Skip (1).Select (v => ((Label)v).Text));
 			var about = (Label)children[1];
 			Assert.Equal ("Uses stones as tools.", about.Text);
 			Assert.Equal (theme["AboutMargin"], about.Margin);
