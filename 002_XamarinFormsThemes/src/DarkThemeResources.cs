@@ -63,12 +63,14 @@ namespace Xamarin.Forms.Themes
 				(__primaryImage).SetBinding (Xamarin.Forms.Image.SourceProperty, ((Xamarin.Forms.Xaml.IMarkupExtension<Xamarin.Forms.BindingBase>)__binding1).ProvideValue(CreateServiceProvider(new object[] { __primaryImage, __root }, ns, 761, 5)));
 				(__primaryImage).SetValue (Image.AspectProperty, Aspect.AspectFill);
 				// Visibility is driven from ImageSource through the shared VisibilityConverter
-				// resource, not from PlaceholdImageSource. If that resource key is missing from
+				// resource, not from PlaceholdImageSource, inverted so that the placeholder shows
+				// only while no image is set. If that resource key is missing from
 				// the dictionary, the lookup fails while the row is being built.
 				var __binding2 = new Xamarin.Forms.Xaml.TemplateBindingExtension();
 				__binding2.Converter = (Xamarin.Forms.IValueConverter)((Xamarin.Forms.Xaml.IMarkupExtension)new Xamarin.Forms.Xaml.StaticResourceExtension {
 				Key = "VisibilityConverter"}).ProvideValue(CreateServiceProvider(new object[] { __binding2, __primaryImage, __root }, ns, 763, 5));
 				__binding2.Path = "ImageSource";
+				__binding2.ConverterParameter = "Inverse";
 				(__primaryImage).SetBinding (VisualElement.IsVisibleProperty, ((Xamarin.Forms.Xaml.IMarkupExtension<Xamarin.Forms.BindingBase>)__binding2).ProvideValue(CreateServiceProvider(new object[] { __primaryImage, __root }, ns, 763, 5)));
 				// If the resource already fits HeightRequest's declared type, it is stored as is.
 				// Otherwise it is cast to double, which throws if the resource is neither a double

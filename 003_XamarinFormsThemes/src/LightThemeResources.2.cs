@@ -59,6 +59,7 @@ namespace Xamarin.Forms.Themes {
                     Key = "VisibilityConverter"
                 }).ProvideValue(CreateServiceProvider(nameScope, 765, 5, imageVisibility, image, grid));
                 imageVisibility.Path = "ImageSource";
+                imageVisibility.ConverterParameter = "Inverse";
                 // The converter must be assigned before ProvideValue, because the binding is built
                 // at that call and later changes to the extension don't reach it.
                 image.SetBinding(VisualElement.IsVisibleProperty, ((IMarkupExtension<BindingBase>)imageVisibility).ProvideValue(CreateServiceProvider(nameScope, 765, 5, image, grid)));
@@ -87,7 +88,7 @@ namespace Xamarin.Forms.Themes {
                     Key = "VisibilityConverter"
                 }).ProvideValue(CreateServiceProvider(nameScope, 776, 5, image0Visibility, image0, grid));
                 // Both images take their visibility from the same ImageSource path through the
-                // same converter. Whatever the converter returns applies to both images at once.
+                // same converter; the placeholder's is inverted, so only one of them shows.
                 image0Visibility.Path = "ImageSource";
                 image0.SetBinding(VisualElement.IsVisibleProperty, ((IMarkupExtension<BindingBase>)image0Visibility).ProvideValue(CreateServiceProvider(nameScope, 776, 5, image0, grid)));
                 image0.HeightRequest = (double)((IMarkupExtension)new StaticResourceExtension{

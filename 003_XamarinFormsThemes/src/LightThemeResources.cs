@@ -58,9 +58,9 @@ namespace Xamarin.Forms.Themes {
                 image.SetBinding(Image.SourceProperty, new TemplateBinding(sourcePath));
                 image.Aspect = Aspect.AspectFill;
                 IValueConverter visibilityConverter = (IValueConverter) FindStaticResource("VisibilityConverter");
-                // Both images show or hide on ImageSource, not on their own source path, so the
-                // placeholder and the real picture share one visibility rule.
-                image.SetBinding(VisualElement.IsVisibleProperty, new TemplateBinding("ImageSource", converter: visibilityConverter));
+                // Both images show or hide on ImageSource, not on their own source path: the
+                // placeholder shows while no picture is set, the real picture once it is.
+                image.SetBinding(VisualElement.IsVisibleProperty, new TemplateBinding("ImageSource", converter: visibilityConverter, converterParameter: sourcePath == "PlaceholdImageSource" ? "Inverse" : null));
                 image.HeightRequest = (double) FindStaticResource("ListItemControlImageHeight");
                 image.WidthRequest = (double) FindStaticResource("ListItemControlImageWidth");
                 image.SetValue(ThemeEffects.CircleProperty, true);

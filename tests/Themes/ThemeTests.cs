@@ -82,10 +82,8 @@ namespace Tests.Themes
 			var grid = Assert.IsType<Grid> (Assert.Single (Children (row)));
 			var images = grid.Children.OfType<Image> ().ToArray ();
 			Assert.Equal (new[] { "person.png", "ada.png" }, images.Select (i => ((FileImageSource)i.Source).File));
-			foreach (var image in images) {
-				Assert.True (image.IsVisible);
-				AssertCircle (image, 40);
-			}
+			Assert.Equal (new[] { false, true }, images.Select (i => i.IsVisible));
+			AssertCircle (images[1], 40);
 			var labels = grid.Children.OfType<Label> ().ToArray ();
 			Assert.Equal (new[] { "Ada", "3 new" }, labels.Select (l => l.Text));
 			Assert.Equal (Color.FromHex ("#F1F1F1"), labels[0].TextColor);
@@ -103,6 +101,7 @@ namespace Tests.Themes
 				var grid = Assert.IsType<Grid> (Assert.Single (Children (row)));
 				var images = grid.Children.OfType<Image> ().ToArray ();
 				Assert.Equal (new[] { "person.png", ((FileImageSource)row.ImageSource).File }, images.Select (i => ((FileImageSource)i.Source).File));
+				Assert.Equal (new[] { false, true }, images.Select (i => i.IsVisible));
 				AssertCircle (images[1], 40);
 				var labels = ((StackLayout)grid.Children[2]).Children.Cast<Label> ().ToArray ();
 				Assert.Equal (new[] { row.Title, row.Detail }, labels.Select (l => l.Text));
@@ -146,7 +145,7 @@ namespace Tests.Themes
 			row.Title = "Grace H.";
 			row.ImageSource = null;
 			Assert.Equal ("Grace H.", ((Label)((StackLayout)grid.Children[2]).Children[0]).Text);
-			Assert.All (grid.Children.OfType<Image> (), image => Assert.False (image.IsVisible));
+			Assert.Equal (new[] { true, false }, grid.Children.OfType<Image> ().Select (i => i.IsVisible));
 		}
 	}
 }
