@@ -28,7 +28,7 @@ namespace Xamarin.Forms.Themes
 
 			var cardSetter = new Setter { Property = TemplatedView.ControlTemplateProperty };
 			var cardStyle = new Style (typeof (CardView)) { Setters = { new Setter { Property = VisualElement.BackgroundColorProperty, Value = surface }, cardSetter } };
-			var card = new SetterValue { parentValues = new object[] { cardSetter, cardStyle, this }, root = this };
+			var card = new CardViewTemplate { parentValues = new object[] { cardSetter, cardStyle, this }, root = this };
 			cardSetter.Value = new ControlTemplate (card.LoadDataTemplate);
 			Add (cardStyle);
 
@@ -40,7 +40,7 @@ namespace Xamarin.Forms.Themes
 
 			var rowSetter = new Setter { Property = TemplatedView.ControlTemplateProperty };
 			var rowStyle = new Style (typeof (ListItemControl)) { Class = "SecondaryListItemControl", Setters = { rowSetter } };
-			var row = new d { parentValues = new object[] { rowSetter, rowStyle, this }, root = this };
+			var row = new SecondaryListItemControlTemplate { parentValues = new object[] { rowSetter, rowStyle, this }, root = this };
 			rowSetter.Value = new ControlTemplate (row.LoadDataTemplate);
 			Add (rowStyle);
 		}

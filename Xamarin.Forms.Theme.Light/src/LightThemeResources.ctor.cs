@@ -39,13 +39,13 @@ namespace Xamarin.Forms.Themes {
 
             Setter rowSetter = new Setter { Property = TemplatedView.ControlTemplateProperty };
             Style rowStyle = new Style(typeof(ListItemControl)) { Setters = { rowSetter } };
-            c row = new c { parentValues = new object[] { rowSetter, rowStyle, this }, root = this };
+            ListItemControlTemplate row = new ListItemControlTemplate { parentValues = new object[] { rowSetter, rowStyle, this }, root = this };
             rowSetter.Value = new ControlTemplate(row.LoadDataTemplate);
             Add(rowStyle);
 
             Setter secondarySetter = new Setter { Property = TemplatedView.ControlTemplateProperty };
             Style secondaryStyle = new Style(typeof(ListItemControl)) { Class = "SecondaryListItemControl", Setters = { secondarySetter } };
-            d secondary = new d { parentValues = new object[] { secondarySetter, secondaryStyle, this }, root = this };
+            SecondaryListItemControlTemplate secondary = new SecondaryListItemControlTemplate { parentValues = new object[] { secondarySetter, secondaryStyle, this }, root = this };
             secondarySetter.Value = new ControlTemplate(secondary.LoadDataTemplate);
             Add(secondaryStyle);
 

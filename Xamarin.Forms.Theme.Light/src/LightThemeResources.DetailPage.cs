@@ -44,10 +44,7 @@ namespace Xamarin.Forms.Themes {
                 // page receives. The binding is relative, so nothing is read until that context is
                 // set.
                 bindingmarkup1.Path = "Value";
-                global::Xamarin.Forms.Xaml.BindingExtension __BindingExtension1 = bindingmarkup1;
                 var __ctx17 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc18 = __ctx17;
-                var __tmp19 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 // Each markup extension gets a target chain with the element being set first and
                 // the enclosing parents after it. Here the page itself is the target, so the chain
                 // is one longer than parentValues. For example, with two parents the array holds
@@ -56,9 +53,7 @@ namespace Xamarin.Forms.Themes {
                 var __val21 = new object[__len20 + 1];
                 System.Array.Copy(parentValues, 0, __val21, 1, __len20);
                 __val21[0] = contentpage15;
-                __svc18.Add(__tmp19, new SimpleValueTargetProvider(__val21));
-                var __svc22 = __ctx17;
-                var __tmp23 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx17.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val21));
                 var __ns24 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 // Every extension gets its own copy of the same four prefixes: the Forms default
                 // namespace, "x", "pages" and "local". A type name resolves the same way no matter
@@ -67,35 +62,30 @@ namespace Xamarin.Forms.Themes {
                 __ns24.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns24.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns24.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc22.Add(__tmp23, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns24, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx17.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns24, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 // The line and column only place error reports in the markup source. They do not
                 // change the value that is produced.
                 __ctx17.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1051, 41)));
-                var __bindingbase25 = ((IMarkupExtension<BindingBase>)__BindingExtension1).ProvideValue(__ctx17);
+                var __bindingbase25 = ((IMarkupExtension<BindingBase>)bindingmarkup1).ProvideValue(__ctx17);
                 contentpage15.SetBinding(global::Xamarin.Forms.Pages.DataPage.DataSourceProperty, __bindingbase25);
                 // "DetailPageStyle" is looked up by the static resource extension through the
                 // target chain at load time. A change to that resource after the page is built
                 // does not reach this page.
                 staticresourcemarkup2.Key = "DetailPageStyle";
-                global::Xamarin.Forms.Xaml.StaticResourceExtension __StaticResourceExtension26 = staticresourcemarkup2;
                 var __ctx27 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc28 = __ctx27;
-                var __tmp29 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len30 = parentValues.Length;
                 var __val31 = new object[__len30 + 1];
                 System.Array.Copy(parentValues, 0, __val31, 1, __len30);
                 __val31[0] = contentpage15;
-                __svc28.Add(__tmp29, new SimpleValueTargetProvider(__val31));
-                var __svc32 = __ctx27;
-                var __tmp33 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx27.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val31));
                 var __ns34 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns34.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns34.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns34.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns34.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc32.Add(__tmp33, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns34, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx27.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns34, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx27.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1052, 21)));
-                var __assignvalue35 = ((IMarkupExtension)__StaticResourceExtension26).ProvideValue(__ctx27);
+                var __assignvalue35 = ((IMarkupExtension)staticresourcemarkup2).ProvideValue(__ctx27);
                 // If the resource already has the property's type, it is stored through SetValue.
                 // Otherwise the cast to Style throws InvalidCastException, so a wrongly typed
                 // resource fails here rather than later.
@@ -108,25 +98,20 @@ namespace Xamarin.Forms.Themes {
                 // "DetailCell" becomes the page's default item template. It goes through the same
                 // type check, with DataTemplate as the required type.
                 staticresourcemarkup3.Key = "DetailCell";
-                global::Xamarin.Forms.Xaml.StaticResourceExtension __StaticResourceExtension36 = staticresourcemarkup3;
                 var __ctx37 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc38 = __ctx37;
-                var __tmp39 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len40 = parentValues.Length;
                 var __val41 = new object[__len40 + 1];
                 System.Array.Copy(parentValues, 0, __val41, 1, __len40);
                 __val41[0] = contentpage15;
-                __svc38.Add(__tmp39, new SimpleValueTargetProvider(__val41));
-                var __svc42 = __ctx37;
-                var __tmp43 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx37.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val41));
                 var __ns44 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns44.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns44.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns44.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns44.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc42.Add(__tmp43, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns44, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx37.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns44, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx37.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1053, 21)));
-                var __assignvalue45 = ((IMarkupExtension)__StaticResourceExtension36).ProvideValue(__ctx37);
+                var __assignvalue45 = ((IMarkupExtension)staticresourcemarkup3).ProvideValue(__ctx37);
                 if (global::Xamarin.Forms.Pages.DataPage.DefaultItemTemplateProperty.ReturnType.IsInstanceOfType(__assignvalue45)) {
                     contentpage15.SetValue(global::Xamarin.Forms.Pages.DataPage.DefaultItemTemplateProperty, __assignvalue45);
                 }
@@ -140,10 +125,7 @@ namespace Xamarin.Forms.Themes {
                 // "title", "image" and "description" must exist in the source data, or these
                 // fields stay empty.
                 datasourcebindingmarkup4.Path = "name";
-                global::Xamarin.Forms.Pages.DataSourceBindingExtension __DataSourceBindingExtension46 = datasourcebindingmarkup4;
                 var __ctx47 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc48 = __ctx47;
-                var __tmp49 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len50 = parentValues.Length;
                 // From here on the target is nested two levels down, so the chain holds the
                 // element, then the stack, then the page, and after them parentValues. With two
@@ -153,139 +135,112 @@ namespace Xamarin.Forms.Themes {
                 __val51[0] = heroimage8;
                 __val51[1] = stacklayout14;
                 __val51[2] = contentpage15;
-                __svc48.Add(__tmp49, new SimpleValueTargetProvider(__val51));
-                var __svc52 = __ctx47;
-                var __tmp53 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx47.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val51));
                 var __ns54 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns54.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns54.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns54.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns54.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc52.Add(__tmp53, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns54, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx47.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns54, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx47.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1055, 44)));
-                var __bindingbase55 = ((IMarkupExtension<BindingBase>)__DataSourceBindingExtension46).ProvideValue(__ctx47);
+                var __bindingbase55 = ((IMarkupExtension<BindingBase>)datasourcebindingmarkup4).ProvideValue(__ctx47);
                 heroimage8.SetBinding(global::Xamarin.Forms.Pages.HeroImage.TextProperty, __bindingbase55);
                 datasourcebindingmarkup5.Path = "title";
-                global::Xamarin.Forms.Pages.DataSourceBindingExtension __DataSourceBindingExtension56 = datasourcebindingmarkup5;
                 var __ctx57 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc58 = __ctx57;
-                var __tmp59 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len60 = parentValues.Length;
                 var __val61 = new object[__len60 + 3];
                 System.Array.Copy(parentValues, 0, __val61, 3, __len60);
                 __val61[0] = heroimage8;
                 __val61[1] = stacklayout14;
                 __val61[2] = contentpage15;
-                __svc58.Add(__tmp59, new SimpleValueTargetProvider(__val61));
-                var __svc62 = __ctx57;
-                var __tmp63 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx57.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val61));
                 var __ns64 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns64.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns64.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns64.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns64.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc62.Add(__tmp63, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns64, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx57.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns64, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx57.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1056, 26)));
-                var __bindingbase65 = ((IMarkupExtension<BindingBase>)__DataSourceBindingExtension56).ProvideValue(__ctx57);
+                var __bindingbase65 = ((IMarkupExtension<BindingBase>)datasourcebindingmarkup5).ProvideValue(__ctx57);
                 heroimage8.SetBinding(global::Xamarin.Forms.Pages.HeroImage.DetailProperty, __bindingbase65);
                 datasourcebindingmarkup6.Path = "image";
-                global::Xamarin.Forms.Pages.DataSourceBindingExtension __DataSourceBindingExtension66 = datasourcebindingmarkup6;
                 var __ctx67 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc68 = __ctx67;
-                var __tmp69 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len70 = parentValues.Length;
                 var __val71 = new object[__len70 + 3];
                 System.Array.Copy(parentValues, 0, __val71, 3, __len70);
                 __val71[0] = heroimage8;
                 __val71[1] = stacklayout14;
                 __val71[2] = contentpage15;
-                __svc68.Add(__tmp69, new SimpleValueTargetProvider(__val71));
-                var __svc72 = __ctx67;
-                var __tmp73 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx67.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val71));
                 var __ns74 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns74.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns74.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns74.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns74.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc72.Add(__tmp73, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns74, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx67.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns74, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx67.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1057, 26)));
-                var __bindingbase75 = ((IMarkupExtension<BindingBase>)__DataSourceBindingExtension66).ProvideValue(__ctx67);
+                var __bindingbase75 = ((IMarkupExtension<BindingBase>)datasourcebindingmarkup6).ProvideValue(__ctx67);
                 heroimage8.SetBinding(global::Xamarin.Forms.Pages.HeroImage.ImageSourceProperty, __bindingbase75);
                 // The hero image binds its own data source to "Value" in the same way the page
                 // does, so that its data-source bindings above have data to read.
                 bindingmarkup7.Path = "Value";
-                global::Xamarin.Forms.Xaml.BindingExtension __BindingExtension76 = bindingmarkup7;
                 var __ctx77 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc78 = __ctx77;
-                var __tmp79 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len80 = parentValues.Length;
                 var __val81 = new object[__len80 + 3];
                 System.Array.Copy(parentValues, 0, __val81, 3, __len80);
                 __val81[0] = heroimage8;
                 __val81[1] = stacklayout14;
                 __val81[2] = contentpage15;
-                __svc78.Add(__tmp79, new SimpleValueTargetProvider(__val81));
-                var __svc82 = __ctx77;
-                var __tmp83 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx77.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val81));
                 var __ns84 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns84.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns84.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns84.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns84.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc82.Add(__tmp83, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns84, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx77.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns84, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx77.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1057, 72)));
-                var __bindingbase85 = ((IMarkupExtension<BindingBase>)__BindingExtension76).ProvideValue(__ctx77);
+                var __bindingbase85 = ((IMarkupExtension<BindingBase>)bindingmarkup7).ProvideValue(__ctx77);
                 heroimage8.SetBinding(global::Xamarin.Forms.Pages.DataView.DataSourceProperty, __bindingbase85);
                 // The order in which children are added sets the vertical order: hero image first,
                 // then the description, then the divider line.
                 stacklayout14.Children.Add(heroimage8);
                 datasourcebindingmarkup9.Path = "description";
-                global::Xamarin.Forms.Pages.DataSourceBindingExtension __DataSourceBindingExtension86 = datasourcebindingmarkup9;
                 var __ctx87 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc88 = __ctx87;
-                var __tmp89 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len90 = parentValues.Length;
                 var __val91 = new object[__len90 + 3];
                 System.Array.Copy(parentValues, 0, __val91, 3, __len90);
                 __val91[0] = label11;
                 __val91[1] = stacklayout14;
                 __val91[2] = contentpage15;
-                __svc88.Add(__tmp89, new SimpleValueTargetProvider(__val91));
-                var __svc92 = __ctx87;
-                var __tmp93 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx87.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val91));
                 var __ns94 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns94.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns94.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns94.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns94.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc92.Add(__tmp93, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns94, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx87.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns94, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx87.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1058, 20)));
-                var __bindingbase95 = ((IMarkupExtension<BindingBase>)__DataSourceBindingExtension86).ProvideValue(__ctx87);
+                var __bindingbase95 = ((IMarkupExtension<BindingBase>)datasourcebindingmarkup9).ProvideValue(__ctx87);
                 label11.SetBinding(global::Xamarin.Forms.Label.TextProperty, __bindingbase95);
                 // "AboutMargin" must resolve to a Thickness. Any other type makes the cast in the
                 // else branch throw.
                 staticresourcemarkup10.Key = "AboutMargin";
-                global::Xamarin.Forms.Xaml.StaticResourceExtension __StaticResourceExtension96 = staticresourcemarkup10;
                 var __ctx97 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc98 = __ctx97;
-                var __tmp99 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len100 = parentValues.Length;
                 var __val101 = new object[__len100 + 3];
                 System.Array.Copy(parentValues, 0, __val101, 3, __len100);
                 __val101[0] = label11;
                 __val101[1] = stacklayout14;
                 __val101[2] = contentpage15;
-                __svc98.Add(__tmp99, new SimpleValueTargetProvider(__val101));
-                var __svc102 = __ctx97;
-                var __tmp103 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx97.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val101));
                 var __ns104 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns104.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns104.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns104.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns104.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc102.Add(__tmp103, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns104, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx97.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns104, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx97.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1058, 65)));
-                var __assignvalue105 = ((IMarkupExtension)__StaticResourceExtension96).ProvideValue(__ctx97);
+                var __assignvalue105 = ((IMarkupExtension)staticresourcemarkup10).ProvideValue(__ctx97);
                 if (global::Xamarin.Forms.View.MarginProperty.ReturnType.IsInstanceOfType(__assignvalue105)) {
                     label11.SetValue(global::Xamarin.Forms.View.MarginProperty, __assignvalue105);
                 }
@@ -299,27 +254,22 @@ namespace Xamarin.Forms.Themes {
                 // The theme resource "IsLineVisible" decides whether the divider shows. The value
                 // must be a bool, or the cast throws.
                 staticresourcemarkup12.Key = "IsLineVisible";
-                global::Xamarin.Forms.Xaml.StaticResourceExtension __StaticResourceExtension106 = staticresourcemarkup12;
                 var __ctx107 = new global::Xamarin.Forms.Xaml.Internals.XamlServiceProvider();
-                var __svc108 = __ctx107;
-                var __tmp109 = typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget);
                 var __len110 = parentValues.Length;
                 var __val111 = new object[__len110 + 3];
                 System.Array.Copy(parentValues, 0, __val111, 3, __len110);
                 __val111[0] = boxview13;
                 __val111[1] = stacklayout14;
                 __val111[2] = contentpage15;
-                __svc108.Add(__tmp109, new SimpleValueTargetProvider(__val111));
-                var __svc112 = __ctx107;
-                var __tmp113 = typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver);
+                __ctx107.Add(typeof(global::Xamarin.Forms.Xaml.IProvideValueTarget), new SimpleValueTargetProvider(__val111));
                 var __ns114 = new global::Xamarin.Forms.Xaml.Internals.XmlNamespaceResolver();
                 __ns114.Add("", "http://xamarin.com/schemas/2014/forms");
                 __ns114.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 __ns114.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 __ns114.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                __svc112.Add(__tmp113, new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns114, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
+                __ctx107.Add(typeof(global::Xamarin.Forms.Xaml.IXamlTypeResolver), new global::Xamarin.Forms.Xaml.Internals.XamlTypeResolver(__ns114, typeof (global::Xamarin.Forms.Themes.LightThemeResources).Assembly));
                 __ctx107.Add(typeof(global::Xamarin.Forms.Xaml.IXmlLineInfoProvider), new XmlLineInfoProvider(new Xamarin.Forms.Xaml.XmlLineInfo(1060, 50)));
-                var __assignvalue115 = ((IMarkupExtension)__StaticResourceExtension106).ProvideValue(__ctx107);
+                var __assignvalue115 = ((IMarkupExtension)staticresourcemarkup12).ProvideValue(__ctx107);
                 if (global::Xamarin.Forms.VisualElement.IsVisibleProperty.ReturnType.IsInstanceOfType(__assignvalue115)) {
                     boxview13.SetValue(global::Xamarin.Forms.VisualElement.IsVisibleProperty, __assignvalue115);
                 }

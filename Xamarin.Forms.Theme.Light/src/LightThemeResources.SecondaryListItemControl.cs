@@ -7,17 +7,17 @@ using Xamarin.Forms.Xaml.Internals;
 
 namespace Xamarin.Forms.Themes {
     public partial class LightThemeResources : ResourceDictionary {
-        private sealed partial class d
+        private sealed partial class SecondaryListItemControlTemplate
         {
             internal object LoadDataTemplate(){
                 Grid grid;
                 ColumnDefinition columnDefinition1, columnDefinition2, columnDefinition3;
+                Image placeholderImage;
                 Image image;
-                Image image0;
-                Label label, label0;
+                Label titleLabel, detailLabel;
                 StackLayout stackLayout;
                 ContentPresenter contentPresenter;
-                TemplateBindingExtension imageVisibility, image0Visibility;
+                TemplateBindingExtension placeholderVisibility, imageVisibility;
                 NameScope nameScope;
                 // Builds the visual tree of the secondary list item: image column, text column,
                 // content column. Every element joins the single name scope created here, so names
@@ -28,11 +28,11 @@ namespace Xamarin.Forms.Themes {
                 NameScope.SetNameScope(columnDefinition1 = new ColumnDefinition(), nameScope);
                 NameScope.SetNameScope(columnDefinition2 = new ColumnDefinition(), nameScope);
                 NameScope.SetNameScope(columnDefinition3 = new ColumnDefinition(), nameScope);
+                NameScope.SetNameScope(placeholderImage = new Image(), nameScope);
                 NameScope.SetNameScope(image = new Image(), nameScope);
-                NameScope.SetNameScope(image0 = new Image(), nameScope);
                 NameScope.SetNameScope(stackLayout = new StackLayout(), nameScope);
-                NameScope.SetNameScope(label = new Label(), nameScope);
-                NameScope.SetNameScope(label0 = new Label(), nameScope);
+                NameScope.SetNameScope(titleLabel = new Label(), nameScope);
+                NameScope.SetNameScope(detailLabel = new Label(), nameScope);
                 NameScope.SetNameScope(contentPresenter = new ContentPresenter(), nameScope);
                 // With zero spacing, the only gaps between columns are the right margins of 20 on
                 // the image and text stack.
@@ -48,75 +48,75 @@ namespace Xamarin.Forms.Themes {
                 grid.ColumnDefinitions.Add(columnDefinition2);
                 columnDefinition3.SetValue(ColumnDefinition.WidthProperty, new GridLengthTypeConverter().ConvertFromInvariantString("Auto"));
                 grid.ColumnDefinitions.Add(columnDefinition3);
+                placeholderImage.SetValue(Grid.ColumnProperty, 0);
+                placeholderImage.SetValue(View.MarginProperty, new ThicknessTypeConverter().ConvertFromInvariantString("0,0,20,0"));
+                placeholderImage.SetBinding(Image.SourceProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
+                    Path = "PlaceholdImageSource"
+                }).ProvideValue(CreateServiceProvider(nameScope, 763, 5, placeholderImage, grid)));
+                placeholderImage.SetValue(Image.AspectProperty, Aspect.AspectFill);
+                placeholderVisibility = new TemplateBindingExtension();
+                placeholderVisibility.Converter = (IValueConverter)((IMarkupExtension)new StaticResourceExtension{
+                    Key = "VisibilityConverter"
+                }).ProvideValue(CreateServiceProvider(nameScope, 765, 5, placeholderVisibility, placeholderImage, grid));
+                placeholderVisibility.Path = "ImageSource";
+                placeholderVisibility.ConverterParameter = "Inverse";
+                // The converter must be assigned before ProvideValue, because the binding is built
+                // at that call and later changes to the extension don't reach it.
+                placeholderImage.SetBinding(VisualElement.IsVisibleProperty, ((IMarkupExtension<BindingBase>)placeholderVisibility).ProvideValue(CreateServiceProvider(nameScope, 765, 5, placeholderImage, grid)));
+                // The resource must hold a boxed double. Any other type makes this cast throw
+                // while the template is being built.
+                placeholderImage.HeightRequest = (double)((IMarkupExtension)new StaticResourceExtension{
+                    Key = "ListItemControlImageHeight"
+                }).ProvideValue(CreateServiceProvider(nameScope, 766, 5, placeholderImage, grid));
+                placeholderImage.WidthRequest = (double)((IMarkupExtension)new StaticResourceExtension{
+                    Key = "ListItemControlImageWidth"
+                }).ProvideValue(CreateServiceProvider(nameScope, 767, 5, placeholderImage, grid));
+                // This attached theme property is set on both images, so the placeholder and the
+                // real picture get the same round look.
+                placeholderImage.SetValue(ThemeEffects.CircleProperty, true);
+                grid.Children.Add(placeholderImage);
+                // This image shares column 0 with the first one. Grid draws children in the order
+                // they are added, so this one is drawn over the first when both are visible.
                 image.SetValue(Grid.ColumnProperty, 0);
                 image.SetValue(View.MarginProperty, new ThicknessTypeConverter().ConvertFromInvariantString("0,0,20,0"));
                 image.SetBinding(Image.SourceProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
-                    Path = "PlaceholdImageSource"
-                }).ProvideValue(CreateServiceProvider(nameScope, 763, 5, image, grid)));
+                    Path = "ImageSource"
+                }).ProvideValue(CreateServiceProvider(nameScope, 774, 5, image, grid)));
                 image.SetValue(Image.AspectProperty, Aspect.AspectFill);
                 imageVisibility = new TemplateBindingExtension();
                 imageVisibility.Converter = (IValueConverter)((IMarkupExtension)new StaticResourceExtension{
                     Key = "VisibilityConverter"
-                }).ProvideValue(CreateServiceProvider(nameScope, 765, 5, imageVisibility, image, grid));
-                imageVisibility.Path = "ImageSource";
-                imageVisibility.ConverterParameter = "Inverse";
-                // The converter must be assigned before ProvideValue, because the binding is built
-                // at that call and later changes to the extension don't reach it.
-                image.SetBinding(VisualElement.IsVisibleProperty, ((IMarkupExtension<BindingBase>)imageVisibility).ProvideValue(CreateServiceProvider(nameScope, 765, 5, image, grid)));
-                // The resource must hold a boxed double. Any other type makes this cast throw
-                // while the template is being built.
-                image.HeightRequest = (double)((IMarkupExtension)new StaticResourceExtension{
-                    Key = "ListItemControlImageHeight"
-                }).ProvideValue(CreateServiceProvider(nameScope, 766, 5, image, grid));
-                image.WidthRequest = (double)((IMarkupExtension)new StaticResourceExtension{
-                    Key = "ListItemControlImageWidth"
-                }).ProvideValue(CreateServiceProvider(nameScope, 767, 5, image, grid));
-                // This attached theme property is set on both images, so the placeholder and the
-                // real picture get the same round look.
-                image.SetValue(ThemeEffects.CircleProperty, true);
-                grid.Children.Add(image);
-                // This image shares column 0 with the first one. Grid draws children in the order
-                // they are added, so this one is drawn over the first when both are visible.
-                image0.SetValue(Grid.ColumnProperty, 0);
-                image0.SetValue(View.MarginProperty, new ThicknessTypeConverter().ConvertFromInvariantString("0,0,20,0"));
-                image0.SetBinding(Image.SourceProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
-                    Path = "ImageSource"
-                }).ProvideValue(CreateServiceProvider(nameScope, 774, 5, image0, grid)));
-                image0.SetValue(Image.AspectProperty, Aspect.AspectFill);
-                image0Visibility = new TemplateBindingExtension();
-                image0Visibility.Converter = (IValueConverter)((IMarkupExtension)new StaticResourceExtension{
-                    Key = "VisibilityConverter"
-                }).ProvideValue(CreateServiceProvider(nameScope, 776, 5, image0Visibility, image0, grid));
+                }).ProvideValue(CreateServiceProvider(nameScope, 776, 5, imageVisibility, image, grid));
                 // Both images take their visibility from the same ImageSource path through the
                 // same converter; the placeholder's is inverted, so only one of them shows.
-                image0Visibility.Path = "ImageSource";
-                image0.SetBinding(VisualElement.IsVisibleProperty, ((IMarkupExtension<BindingBase>)image0Visibility).ProvideValue(CreateServiceProvider(nameScope, 776, 5, image0, grid)));
-                image0.HeightRequest = (double)((IMarkupExtension)new StaticResourceExtension{
+                imageVisibility.Path = "ImageSource";
+                image.SetBinding(VisualElement.IsVisibleProperty, ((IMarkupExtension<BindingBase>)imageVisibility).ProvideValue(CreateServiceProvider(nameScope, 776, 5, image, grid)));
+                image.HeightRequest = (double)((IMarkupExtension)new StaticResourceExtension{
                     Key = "ListItemControlImageHeight"
-                }).ProvideValue(CreateServiceProvider(nameScope, 777, 5, image0, grid));
-                image0.WidthRequest = (double)((IMarkupExtension)new StaticResourceExtension{
+                }).ProvideValue(CreateServiceProvider(nameScope, 777, 5, image, grid));
+                image.WidthRequest = (double)((IMarkupExtension)new StaticResourceExtension{
                     Key = "ListItemControlImageWidth"
-                }).ProvideValue(CreateServiceProvider(nameScope, 778, 5, image0, grid));
-                image0.SetValue(ThemeEffects.CircleProperty, true);
-                grid.Children.Add(image0);
+                }).ProvideValue(CreateServiceProvider(nameScope, 778, 5, image, grid));
+                image.SetValue(ThemeEffects.CircleProperty, true);
+                grid.Children.Add(image);
                 stackLayout.SetValue(Grid.ColumnProperty, 1);
                 // Zero spacing keeps the detail line directly under the title. Any gap comes only
                 // from the two style classes.
                 stackLayout.SetValue(StackLayout.SpacingProperty, 0d);
                 stackLayout.SetValue(View.VerticalOptionsProperty, new LayoutOptionsConverter().ConvertFromInvariantString("Center"));
                 stackLayout.SetValue(View.MarginProperty, new ThicknessTypeConverter().ConvertFromInvariantString("0,0,20,0"));
-                label.SetBinding(Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
+                titleLabel.SetBinding(Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
                     Path = "Title"
-                }).ProvideValue(CreateServiceProvider(nameScope, 790, 6, label, stackLayout, grid)));
+                }).ProvideValue(CreateServiceProvider(nameScope, 790, 6, titleLabel, stackLayout, grid)));
                 // The style class string becomes a list with one class name. The look is defined
                 // by a style declared under that class.
-                label.StyleClass = (IList<String>)new ListStringTypeConverter().ConvertFromInvariantString("SecondaryListItemControlTitle");
-                stackLayout.Children.Add(label);
-                label0.SetBinding(Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
+                titleLabel.StyleClass = (IList<String>)new ListStringTypeConverter().ConvertFromInvariantString("SecondaryListItemControlTitle");
+                stackLayout.Children.Add(titleLabel);
+                detailLabel.SetBinding(Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension{
                     Path = "Detail"
-                }).ProvideValue(CreateServiceProvider(nameScope, 795, 6, label0, stackLayout, grid)));
-                label0.StyleClass = (IList<String>)new ListStringTypeConverter().ConvertFromInvariantString("SecondaryListItemControlDetail");
-                stackLayout.Children.Add(label0);
+                }).ProvideValue(CreateServiceProvider(nameScope, 795, 6, detailLabel, stackLayout, grid)));
+                detailLabel.StyleClass = (IList<String>)new ListStringTypeConverter().ConvertFromInvariantString("SecondaryListItemControlDetail");
+                stackLayout.Children.Add(detailLabel);
                 grid.Children.Add(stackLayout);
                 contentPresenter.SetValue(Grid.ColumnProperty, 2);
                 // The Content of the templated control is shown in the Auto-width right column. It
@@ -150,7 +150,7 @@ namespace Xamarin.Forms.Themes {
                 namespaceResolver.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                 namespaceResolver.Add("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
                 namespaceResolver.Add("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-                serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(d).Assembly));
+                serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(SecondaryListItemControlTemplate).Assembly));
                 // The line and position only feed XAML error reports and line info. Changing them
                 // does not change the layout.
                 serviceProvider.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new XmlLineInfo(lineNumber, linePosition)));

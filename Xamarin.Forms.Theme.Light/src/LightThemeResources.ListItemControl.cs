@@ -3,23 +3,23 @@ using Xamarin.Forms;
 
 namespace Xamarin.Forms.Themes {
     public partial class LightThemeResources : ResourceDictionary {
-        private sealed partial class c {
+        private sealed partial class ListItemControlTemplate {
             internal object LoadDataTemplate() {
-                Grid gridSample = new Grid {
+                Grid grid = new Grid {
                     ColumnSpacing = 0.0,
                     RowSpacing = 0.0,
                     Margin = new Thickness(15)
                 };
-                gridSample.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
                 // The middle star column takes the space left over after the thumbnail column and
                 // the right content column are sized to fit.
-                gridSample.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
-                gridSample.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
 
                 // The placeholder is added before the real image, so in the shared column the real
                 // picture draws on top when both are visible.
-                gridSample.Children.Add(CreateListItemImage("PlaceholdImageSource"));
-                gridSample.Children.Add(CreateListItemImage("ImageSource"));
+                grid.Children.Add(CreateListItemImage("PlaceholdImageSource"));
+                grid.Children.Add(CreateListItemImage("ImageSource"));
 
                 // The right margin of 20 keeps the text off the right-hand content, in the same
                 // way the image margin keeps it off the thumbnail.
@@ -40,14 +40,14 @@ namespace Xamarin.Forms.Themes {
                 detailLabel.StyleClass = new List<string> { "ListItemControlDetail" };
                 stackLayout.Children.Add(detailLabel);
 
-                gridSample.Children.Add(stackLayout);
+                grid.Children.Add(stackLayout);
 
                 ContentPresenter contentPresenter = new ContentPresenter();
                 Grid.SetColumn(contentPresenter, 2);
                 contentPresenter.SetBinding(ContentPresenter.ContentProperty, new TemplateBinding("Content"));
-                gridSample.Children.Add(contentPresenter);
+                grid.Children.Add(contentPresenter);
 
-                return gridSample;
+                return grid;
             }
 
             private Image CreateListItemImage(string sourcePath) {

@@ -1,7 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Xml;
-using System.Xml.Schema;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.Xaml.Internals;
@@ -14,12 +11,12 @@ namespace Xamarin.Forms.Themes
 		/// Carries the values of the enclosing setters and the owning dictionary for use when the
 		/// template is built.
 		/// </summary>
-		sealed class SetterValue
+		sealed class CardViewTemplate
 		{
 			internal object[] parentValues;
 			internal DarkThemeResources root;
 
-			public SetterValue ()
+			public CardViewTemplate ()
 			{
 			}
 
@@ -35,8 +32,8 @@ namespace Xamarin.Forms.Themes
 				namespaceResolver.Add ("x", "http://schemas.microsoft.com/winfx/2009/xaml");
 				namespaceResolver.Add ("pages", "clr-namespace:Xamarin.Forms.Pages;assembly=Xamarin.Forms.Pages");
 				namespaceResolver.Add ("local", "clr-namespace:Xamarin.Forms.Themes;assembly=Xamarin.Forms.Theme.Base");
-				serviceProvider.Add (typeof (IXamlTypeResolver), new XamlTypeResolver (namespaceResolver, typeof (SetterValue).Assembly));
-				serviceProvider.Add (typeof (IXmlLineInfoProvider), new XmlLineInfoProvider ((IXmlLineInfo)new XmlLineInfo (lineNumber, linePosition)));
+				serviceProvider.Add (typeof (IXamlTypeResolver), new XamlTypeResolver (namespaceResolver, typeof (CardViewTemplate).Assembly));
+				serviceProvider.Add (typeof (IXmlLineInfoProvider), new XmlLineInfoProvider (new XmlLineInfo (lineNumber, linePosition)));
 				return serviceProvider;
 			}
 
@@ -49,18 +46,18 @@ namespace Xamarin.Forms.Themes
 				{
 					var targetStackLayout = new StackLayout ();
 					var targetImage = new Image ();
-					var targetLabel = new Label ();
-					var targetLabel0 = new Label ();
+					var titleLabel = new Label ();
+					var detailLabel = new Label ();
 					// All four elements share one name scope so names declared anywhere in the
 					// card resolve against the same table.
 					var nameScope = new NameScope ();
 					NameScope.SetNameScope (targetStackLayout, nameScope);
 					NameScope.SetNameScope (targetImage, nameScope);
-					NameScope.SetNameScope (targetLabel, nameScope);
-					NameScope.SetNameScope (targetLabel0, nameScope);
+					NameScope.SetNameScope (titleLabel, nameScope);
+					NameScope.SetNameScope (detailLabel, nameScope);
 					// Zero spacing keeps the image and the two text lines flush; any gaps come
 					// from the named styles.
-					targetStackLayout.Spacing = (double)0;
+					targetStackLayout.Spacing = 0d;
 					// The background is a template binding, so it follows the BackgroundColor of
 					// the control using this template rather than a fixed theme value.
 					targetStackLayout.SetBinding (VisualElement.BackgroundColorProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension { Path = "BackgroundColor" }).ProvideValue (CreateServiceProvider (new object[] { targetStackLayout }, nameScope, 613, 4)));
@@ -70,9 +67,7 @@ namespace Xamarin.Forms.Themes
 					// top, pushing the End-aligned labels to the bottom.
 					targetImage.SetValue(Image.VerticalOptionsProperty, new LayoutOptionsConverter().ConvertFromInvariantString("StartAndExpand"));
 					targetImage.SetValue(Image.AspectProperty, Aspect.AspectFill);
-					var staticResource = new StaticResourceExtension { Key = "CardViewImageImageStyle" };
-					var xamlServiceProvider = CreateServiceProvider (new object[] { targetImage, targetStackLayout }, nameScope, 622, 5);
-					var styleValue = (staticResource as IMarkupExtension).ProvideValue (xamlServiceProvider);
+					var styleValue = ((IMarkupExtension)new StaticResourceExtension { Key = "CardViewImageImageStyle" }).ProvideValue (CreateServiceProvider (new object[] { targetImage, targetStackLayout }, nameScope, 622, 5));
 					// A static resource can resolve to something other than a Style; when it
 					// already matches the Style property's type it is set through SetValue,
 					// otherwise it is cast, which throws if the resource is not a Style.
@@ -80,31 +75,27 @@ namespace Xamarin.Forms.Themes
 						targetImage.SetValue (VisualElement.StyleProperty, styleValue);
 					else
 						targetImage.Style = (Style)styleValue;
-						// Children are added in order, which fixes the vertical stacking: image
-						// first, then title, then detail.
-						targetStackLayout.Children.Add (targetImage);
-					targetLabel.SetBinding (Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension { Path = "Text" }).ProvideValue (CreateServiceProvider (new object[] { targetLabel, targetStackLayout }, nameScope, 626, 5)));
-					targetLabel.SetValue(Label.LineBreakModeProperty, LineBreakMode.WordWrap);
-					targetLabel.SetValue(Label.VerticalOptionsProperty, new LayoutOptionsConverter().ConvertFromInvariantString("End"));
-					var staticResource0 = new StaticResourceExtension { Key = "CardViewTextStyle" };
-					var xamlServiceProvider0 = CreateServiceProvider (new object[] { targetLabel, targetStackLayout }, nameScope, 631, 5);
-					var styleValue0 = (staticResource0 as IMarkupExtension).ProvideValue (xamlServiceProvider0);
+					// Children are added in order, which fixes the vertical stacking: image
+					// first, then title, then detail.
+					targetStackLayout.Children.Add (targetImage);
+					titleLabel.SetBinding (Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension { Path = "Text" }).ProvideValue (CreateServiceProvider (new object[] { titleLabel, targetStackLayout }, nameScope, 626, 5)));
+					titleLabel.SetValue(Label.LineBreakModeProperty, LineBreakMode.WordWrap);
+					titleLabel.SetValue(Label.VerticalOptionsProperty, new LayoutOptionsConverter().ConvertFromInvariantString("End"));
+					var styleValue0 = ((IMarkupExtension)new StaticResourceExtension { Key = "CardViewTextStyle" }).ProvideValue (CreateServiceProvider (new object[] { titleLabel, targetStackLayout }, nameScope, 631, 5));
 					if (VisualElement.StyleProperty.ReturnType.IsInstanceOfType (styleValue0))
-						targetLabel.SetValue (VisualElement.StyleProperty, styleValue0);
+						titleLabel.SetValue (VisualElement.StyleProperty, styleValue0);
 					else
-						targetLabel.Style = (Style)styleValue0;
-						targetStackLayout.Children.Add (targetLabel);
-					targetLabel0.SetBinding (Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension { Path = "Detail" }).ProvideValue (CreateServiceProvider (new object[] { targetLabel0, targetStackLayout }, nameScope, 636, 5)));
-					targetLabel0.SetValue(Label.LineBreakModeProperty, LineBreakMode.WordWrap);
-					targetLabel0.SetValue(Label.VerticalOptionsProperty, new LayoutOptionsConverter().ConvertFromInvariantString("End"));
-					var staticResource1 = new StaticResourceExtension { Key = "CardViewDetailStyle" };
-					var xamlServiceProvider1 = CreateServiceProvider (new object[] { targetLabel0, targetStackLayout }, nameScope, 640, 5);
-					var styleValue1 = (staticResource1 as IMarkupExtension).ProvideValue (xamlServiceProvider1);
+						titleLabel.Style = (Style)styleValue0;
+					targetStackLayout.Children.Add (titleLabel);
+					detailLabel.SetBinding (Label.TextProperty, ((IMarkupExtension<BindingBase>)new TemplateBindingExtension { Path = "Detail" }).ProvideValue (CreateServiceProvider (new object[] { detailLabel, targetStackLayout }, nameScope, 636, 5)));
+					detailLabel.SetValue(Label.LineBreakModeProperty, LineBreakMode.WordWrap);
+					detailLabel.SetValue(Label.VerticalOptionsProperty, new LayoutOptionsConverter().ConvertFromInvariantString("End"));
+					var styleValue1 = ((IMarkupExtension)new StaticResourceExtension { Key = "CardViewDetailStyle" }).ProvideValue (CreateServiceProvider (new object[] { detailLabel, targetStackLayout }, nameScope, 640, 5));
 					if (VisualElement.StyleProperty.ReturnType.IsInstanceOfType (styleValue1))
-						targetLabel0.SetValue (VisualElement.StyleProperty, styleValue1);
+						detailLabel.SetValue (VisualElement.StyleProperty, styleValue1);
 					else
-						targetLabel0.Style = (Style)styleValue1;
-						targetStackLayout.Children.Add (targetLabel0);
+						detailLabel.Style = (Style)styleValue1;
+					targetStackLayout.Children.Add (detailLabel);
 					return targetStackLayout;
 				}
 			}
