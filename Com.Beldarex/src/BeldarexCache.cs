@@ -82,19 +82,19 @@ namespace Com.Beldarex
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __p = stackalloc JValue [1];
+			JValue* __args = stackalloc JValue [1];
 			// A null context is passed to Java as null; no managed check is made here.
-			__p [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// A managed subclass has its own Java peer class, so the instance is created from the
 			// subclass's type and signature. Using the BeldarexCache constructor ID here would build
 			// a plain BeldarexCache whose Java side could never reach the subclass's overrides.
 			if (GetType () != typeof (BeldarexCache)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __p),
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only after the handle is set. Callbacks made from
 				// inside that constructor can then find this managed object.
-				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __p);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
 				return;
 			}
 
@@ -103,9 +103,9 @@ namespace Com.Beldarex
 			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
 				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
 			SetHandle (
-					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __p),
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __p);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
 		}
 
 		static Delegate cb_getCachedData;
@@ -715,20 +715,20 @@ namespace Com.Beldarex
 				// valid reference to delete.
 				IntPtr native_p2 = JNIEnv.NewString (p2);
 				try {
-					var __p = stackalloc JValue [4];
+					JValue* __args = stackalloc JValue [4];
 					// The enclosing BeldarexCache is the first constructor argument, matching the
 					// signature. A null outer instance or URL is passed to Java as null.
-					__p [0] = new JValue (__self == null ? IntPtr.Zero : ((global::Java.Lang.Object) __self).Handle);
-					__p [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-					__p [2] = new JValue (native_p2);
-					__p [3] = new JValue (p3);
+					__args [0] = new JValue (__self == null ? IntPtr.Zero : ((global::Java.Lang.Object) __self).Handle);
+					__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+					__args [2] = new JValue (native_p2);
+					__args [3] = new JValue (p3);
 					if (GetType () != typeof (CacheAssetThread)) {
 						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Ljava/net/URL;Ljava/lang/String;J)V", __p),
+								JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Ljava/net/URL;Ljava/lang/String;J)V", __args),
 								JniHandleOwnership.TransferLocalRef);
 						// Same two-step creation as the base path: the handle is set first, and
 						// the Java constructor runs after it.
-						JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Ljava/net/URL;Ljava/lang/String;J)V", __p);
+						JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Ljava/net/URL;Ljava/lang/String;J)V", __args);
 						return;
 					}
 
@@ -737,9 +737,9 @@ namespace Com.Beldarex
 					if (id_ctor_Lcom_beldarex_BeldarexCache_Ljava_net_URL_Ljava_lang_String_J == IntPtr.Zero)
 						id_ctor_Lcom_beldarex_BeldarexCache_Ljava_net_URL_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/beldarex/BeldarexCache;Ljava/net/URL;Ljava/lang/String;J)V");
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_beldarex_BeldarexCache_Ljava_net_URL_Ljava_lang_String_J, __p),
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_beldarex_BeldarexCache_Ljava_net_URL_Ljava_lang_String_J, __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_beldarex_BeldarexCache_Ljava_net_URL_Ljava_lang_String_J, __p);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_beldarex_BeldarexCache_Ljava_net_URL_Ljava_lang_String_J, __args);
 				} finally {
 					// Deleted in finally so the temporary string reference is released even when
 					// creation throws.

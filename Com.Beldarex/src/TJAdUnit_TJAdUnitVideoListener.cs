@@ -79,9 +79,9 @@ namespace Com.Beldarex {
 			{
 				// GetObjectClass returns a local reference. It is promoted to a global one so it
 				// outlives the current JNI frame, and the local is freed straight away.
-				var lref = JNIEnv.GetObjectClass (Handle);
-				class_ref = JNIEnv.NewGlobalRef (lref);
-				JNIEnv.DeleteLocalRef (lref);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_onVideoCompleted;

@@ -73,9 +73,9 @@ namespace Com.Beldarex {
 			{
 				// The local class reference is promoted to global so method IDs stay usable across
 				// calls, and the local one is freed at once.
-				var lref = JNIEnv.GetObjectClass (Handle);
-				class_ref = JNIEnv.NewGlobalRef (lref);
-				JNIEnv.DeleteLocalRef (lref);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_onClosed;

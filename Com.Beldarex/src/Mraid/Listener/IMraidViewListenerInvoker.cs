@@ -77,9 +77,9 @@ namespace Com.Beldarex.Mraid.Listener
 			// GetObjectClass returns a local reference, which is valid only during the current
 			// native frame. It is promoted to a global reference so it can be kept in a field, and
 			// then the local one is freed.
-			IntPtr lclref = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (lclref);
-			JNIEnv.DeleteLocalRef (lclref);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>
