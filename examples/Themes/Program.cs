@@ -57,7 +57,7 @@ class Program
 	{
 		var line = new List<string> { element.GetType ().Name };
 		if (element is Label label)
-			line.Add ("text=\"" + label.Text + "\" color=" + label.TextColor.ToHex () + " size=" + N (label.FontSize));
+			line.Add ("text=\"" + label.Text + "\" color=" + label.TextColor.ToHex () + " size=" + FormatNumber (label.FontSize));
 		if (element is Image image)
 			line.Add ("source=" + Describe (image.Source));
 		if (element is CardView card)
@@ -69,7 +69,7 @@ class Program
 		if (element is Page page)
 			line.Add ("title=\"" + page.Title + "\"");
 		if (element is VisualElement visual) {
-			line.Add ("size=" + N (visual.Width) + "x" + N (visual.Height));
+			line.Add ("size=" + FormatNumber (visual.Width) + "x" + FormatNumber (visual.Height));
 			if (!visual.IsVisible)
 				line.Add ("hidden");
 			if (visual.BackgroundColor != Color.Default)
@@ -79,14 +79,14 @@ class Program
 			if (visual.StyleClass != null && visual.StyleClass.Count > 0)
 				line.Add ("class=" + string.Join (",", visual.StyleClass));
 			if (visual.Clip is EllipseGeometry clip)
-				line.Add ("clip=ellipse(" + N (clip.Center.X) + "," + N (clip.Center.Y) + " r " + N (clip.RadiusX) + "x" + N (clip.RadiusY) + ")");
+				line.Add ("clip=ellipse(" + FormatNumber (clip.Center.X) + "," + FormatNumber (clip.Center.Y) + " r " + FormatNumber (clip.RadiusX) + "x" + FormatNumber (clip.RadiusY) + ")");
 		}
 		Console.WriteLine (new string (' ', depth * 2) + string.Join (" ", line));
 		foreach (var child in ((IElementController)element).LogicalChildren)
 			Print (child, depth + 1);
 	}
 
-	static string N (double value)
+	static string FormatNumber (double value)
 	{
 		return value.ToString ("0.#", System.Globalization.CultureInfo.InvariantCulture);
 	}

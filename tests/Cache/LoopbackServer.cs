@@ -52,30 +52,30 @@ namespace Tests.Cache
 
 		void Answer (HttpListenerContext c)
 		{
-			var rq = c.Request;
-			var rs = c.Response;
+			var request = c.Request;
+			var response = c.Response;
 			byte[] body = Array.Empty<byte> ();
-			switch (rq.Url.AbsolutePath) {
+			switch (request.Url.AbsolutePath) {
 			case "/echo":
-				rs.AddHeader ("X-Echo", rq.Headers ["X-Test"] ?? "");
-				body = Encoding.UTF8.GetBytes (rq.HttpMethod + " " + rq.Url.Query + " " + new StreamReader (rq.InputStream).ReadToEnd ());
+				response.AddHeader ("X-Echo", request.Headers ["X-Test"] ?? "");
+				body = Encoding.UTF8.GetBytes (request.HttpMethod + " " + request.Url.Query + " " + new StreamReader (request.InputStream).ReadToEnd ());
 				break;
 			case "/redirect":
-				rs.StatusCode = 302;
-				rs.RedirectLocation = "/echo";
+				response.StatusCode = 302;
+				response.RedirectLocation = "/echo";
 				break;
 			case "/asset.png":
 				Gate.Wait (10000);
-				rs.ContentType = "image/png";
+				response.ContentType = "image/png";
 				body = Asset;
 				break;
 			default:
-				rs.StatusCode = 404;
+				response.StatusCode = 404;
 				break;
 			}
-			rs.ContentLength64 = body.Length;
-			rs.OutputStream.Write (body);
-			rs.Close ();
+			response.ContentLength64 = body.Length;
+			response.OutputStream.Write (body);
+			response.Close ();
 		}
 
 		public void Dispose ()

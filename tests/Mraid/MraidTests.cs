@@ -146,11 +146,11 @@ namespace Tests.Mraid
 			var accel = new AppAccel (context, new MraidSensor (new MraidView (context), context));
 
 			accel.StartTrackingHeading ();
-			BeldarexJava.Host.SensorReading (1, 0f, 0f, 9.81f);
-			BeldarexJava.Host.SensorReading (2, 30f, 0f, -40f);
+			BeldarexJava.Host.SensorReading (BeldarexJava.Android.Hardware.Sensor.TYPE_ACCELEROMETER, 0f, 0f, 9.81f);
+			BeldarexJava.Host.SensorReading (BeldarexJava.Android.Hardware.Sensor.TYPE_MAGNETIC_FIELD, 30f, 0f, -40f);
 			Assert.Equal (270f, accel.Heading, 3);
 			accel.StopTrackingHeading ();
-			BeldarexJava.Host.SensorReading (2, 0f, 30f, -40f);
+			BeldarexJava.Host.SensorReading (BeldarexJava.Android.Hardware.Sensor.TYPE_MAGNETIC_FIELD, 0f, 30f, -40f);
 
 			Assert.Equal (270f, accel.Heading, 3);
 			Assert.Equal (2, accel.Readings);

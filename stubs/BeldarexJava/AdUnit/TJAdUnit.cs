@@ -21,7 +21,7 @@ namespace BeldarexJava.Com.Beldarex {
 		Mraid.View.MraidView webView;
 		WebView backgroundWebView;
 		VideoView videoView;
-		bool hasCalledLoad, isPrerendered, videoPrepared, isVideoComplete, isCloseRequested, lockedOrientation;
+		bool loadCalled, prerendered, videoPrepared, videoComplete, isCloseRequested, lockedOrientation;
 		bool volumeListenerAttached;
 		int volumeListenerInterval;
 		int orientation = -1;
@@ -36,8 +36,8 @@ namespace BeldarexJava.Com.Beldarex {
 		public void load (JavaObject placementData, bool prerender, JavaObject context)
 		{
 			this.context = context;
-			hasCalledLoad = true;
-			isPrerendered = prerender;
+			loadCalled = true;
+			prerendered = prerender;
 			if (webView == null) {
 				webView = (Mraid.View.MraidView) JavaVm.New ("com/beldarex/mraid/view/MraidView", "(Landroid/content/Context;)V", context);
 				backgroundWebView = (WebView) JavaVm.New ("com/beldarex/mraid/view/BasicWebView", "(Landroid/content/Context;)V", context);
@@ -50,23 +50,23 @@ namespace BeldarexJava.Com.Beldarex {
 		[JavaMember ("preload", "(Lcom/beldarex/TJPlacementData;Landroid/content/Context;)Z")]
 		public bool preload (JavaObject placementData, JavaObject context)
 		{
-			if (hasCalledLoad)
+			if (loadCalled)
 				return false;
 			load (placementData, true, context);
 			return webView.isPageFinished ();
 		}
 
 		[JavaMember ("hasCalledLoad", "()Z")]
-		public bool getHasCalledLoad () => hasCalledLoad;
+		public bool hasCalledLoad () => loadCalled;
 
 		[JavaMember ("isPrerendered", "()Z")]
-		public bool getIsPrerendered () => isPrerendered;
+		public bool isPrerendered () => prerendered;
 
 		[JavaMember ("resetContentLoadState", "()V")]
 		public void resetContentLoadState ()
 		{
-			hasCalledLoad = false;
-			isPrerendered = false;
+			loadCalled = false;
+			prerendered = false;
 		}
 
 		[JavaMember ("setWebViewListener", "(Lcom/beldarex/TJAdUnit$TJAdUnitWebViewListener;)V")]
@@ -169,7 +169,7 @@ namespace BeldarexJava.Com.Beldarex {
 				videoView.setOnInfoListener (this);
 			}
 			videoPrepared = false;
-			isVideoComplete = false;
+			videoComplete = false;
 			videoView.setVideoPath (url);
 			listener.Call ("onComplete", "(Z)V", videoPrepared);
 		}
@@ -180,7 +180,7 @@ namespace BeldarexJava.Com.Beldarex {
 			videoView?.stopPlayback ();
 			videoView?.setVisibility (View.GONE);
 			videoPrepared = false;
-			isVideoComplete = false;
+			videoComplete = false;
 			seekTime = 0;
 			listener.Call ("onComplete", "(Z)V", true);
 		}
@@ -209,12 +209,12 @@ namespace BeldarexJava.Com.Beldarex {
 		public int getVideoSeekTime () => videoView != null && videoView.isPlaying () ? videoView.getCurrentPosition () : seekTime;
 
 		[JavaMember ("isVideoComplete", "()Z")]
-		public bool getIsVideoComplete () => isVideoComplete;
+		public bool isVideoComplete () => videoComplete;
 
 		[JavaMember ("resume", "(Lcom/beldarex/TJAdUnitSaveStateData;)V")]
 		public void resume (TJAdUnitSaveStateData state)
 		{
-			isVideoComplete = state.isVideoComplete;
+			videoComplete = state.isVideoComplete;
 			seekTime = state.seekTime;
 			if (videoPrepared)
 				videoView.seekTo (seekTime);
@@ -240,7 +240,7 @@ namespace BeldarexJava.Com.Beldarex {
 		[JavaMember ("onCompletion", "(Landroid/media/MediaPlayer;)V")]
 		public void onCompletion (MediaPlayer player)
 		{
-			isVideoComplete = true;
+			videoComplete = true;
 			seekTime = player.getCurrentPosition ();
 			fireOnVideoComplete ();
 			if (isCloseRequested)

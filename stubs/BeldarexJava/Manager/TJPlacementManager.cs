@@ -59,9 +59,9 @@ namespace BeldarexJava.Com.Beldarex {
 			return new TJPlacement (context, name, listener);
 		}
 
-		// Obfuscated name: a placement from three strings and a listener, taken as name, mediation name and mediation id.
+		// A placement from three strings and a listener, taken as name, mediation name and mediation id.
 		[JavaMember ("a", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/beldarex/TJPlacementListener;)Lcom/beldarex/TJPlacement;")]
-		public static TJPlacement a (string name, string mediationName, string mediationId, JavaObject listener)
+		public static TJPlacement createMediatedPlacement (string name, string mediationName, string mediationId, JavaObject listener)
 		{
 			var placement = new TJPlacement (null, name, listener);
 			placement.setMediationName (mediationName);

@@ -46,6 +46,6 @@ namespace BeldarexJava.Com.Moat.Analytics.Mobile.Zalnolin {
 
 		// Makes the plug-in's tracker.
 		[JavaMember ("b", "()Lcom/moat/analytics/mobile/zalnolin/ReactiveVideoTracker;")]
-		public JavaObject b () => new ReactiveVideoTrackerStandIn (partner);
+		public JavaObject createTracker () => new ReactiveVideoTrackerStandIn (partner);
 	}
 }
